@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using hardware;
+using static common.hardware;
 using common.controls;
 
 namespace common.controls
@@ -65,7 +65,7 @@ namespace common.controls
         public void LoadHwInfo()
         {
             // Goes through the myHwInfo setter, so it replaces anything typed into the boxes.
-            myHwInfo = hardware.hardware.GetHardwareInfo();
+            myHwInfo = hardware.GetHardwareInfo();
         }
 
     }
