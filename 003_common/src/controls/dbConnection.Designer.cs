@@ -23,19 +23,19 @@ namespace common.controls {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            this.timeUnitLbl = new common.baseLabel();
+            this.timeUnitLbl = new common.controls.baseLabel();
             this.dbTimeoutEd = new System.Windows.Forms.NumericUpDown();
-            this.passwordLbl = new common.baseLabel();
-            this.passwordEd = new common.baseMaskedTextBox();
-            this.accountLbl = new common.baseLabel();
-            this.accountEd = new common.baseMaskedTextBox();
-            this.databaseLbl = new common.baseLabel();
-            this.databaseEd = new common.baseMaskedTextBox();
-            this.serverLbl = new common.baseLabel();
-            this.serverEd = new common.baseMaskedTextBox();
-            this.timeoutLbl = new common.baseLabel();
-            this.useTransactionChk = new common.baseCheckBox();
-            this.showPasswordChk = new common.baseCheckBox();
+            this.passwordLbl = new common.controls.baseLabel();
+            this.passwordEd = new common.controls.baseMaskedTextBox();
+            this.accountLbl = new common.controls.baseLabel();
+            this.accountEd = new common.controls.baseMaskedTextBox();
+            this.databaseLbl = new common.controls.baseLabel();
+            this.databaseEd = new common.controls.baseMaskedTextBox();
+            this.serverLbl = new common.controls.baseLabel();
+            this.serverEd = new common.controls.baseMaskedTextBox();
+            this.timeoutLbl = new common.controls.baseLabel();
+            this.useTransactionChk = new common.controls.baseCheckBox();
+            this.showPasswordChk = new common.controls.baseCheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.dbTimeoutEd)).BeginInit();
             this.SuspendLayout();
             // 
