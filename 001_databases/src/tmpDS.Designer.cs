@@ -986,18 +986,18 @@ namespace databases {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class stockCodeRowChangeEvent : global::System.EventArgs {
             
-            private stockCodeRow eventRow;
+            private baseDS.stockCodeRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public stockCodeRowChangeEvent(stockCodeRow row, global::System.Data.DataRowAction action) {
+            public stockCodeRowChangeEvent(baseDS.stockCodeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public stockCodeRow Row {
+            public baseDS.stockCodeRow Row {
                 get {
                     return this.eventRow;
                 }
