@@ -6,7 +6,7 @@
 # Usage: python3 tds_server.py [--port 1433] [--user databases] [--password databases] [--verbose]
 import argparse, re, socketserver, struct, sys, threading
 
-TABLES = {'sysconfig': {'columns': ['key', 'value'], 'primary': 'key', 'rows': []}}
+TABLES = {'sysconfig': {'name': 'sysConfig', 'columns': ['key', 'value'], 'primary': 'key', 'rows': []}}
 LOCK = threading.Lock()
 ARGS = None
 COLLATION = bytes([0x09, 0x04, 0xD0, 0x00, 0x34])  # Latin1_General, LCID 1033, case-insensitive
@@ -139,10 +139,17 @@ class Statement:
         self.take('')
         return [row for row in table['rows'] if all(same(row[c], v) for c, v in conditions)]
 
+    def items(self, read):  # item [, item]...
+        items = [read()]
+        while self.peek() == ',':
+            self.take()
+            items.append(read())
+        return items
+
     def check_key(self, table, row, others):
         key = table['primary']
         if row[key] is None or any(same(row[key], other[key]) for other in others):
-            raise SqlError(2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.%s'." % 'sysConfig')
+            raise SqlError(2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.%s'." % table['name'])
 
     def run(self):  # returns (curcmd, row count, result set bytes)
         verb = self.take('select', 'insert', 'update', 'delete')
@@ -155,15 +162,9 @@ class Statement:
         if verb == 'insert':
             self.take('into')
             table = self.table()
-            columns = [self.column(table)]
-            while self.peek() == ',':
-                self.take()
-                columns.append(self.column(table))
+            columns = self.items(lambda: self.column(table))
             self.take('values')
-            values = [self.value()]
-            while self.peek() == ',':
-                self.take()
-                values.append(self.value())
+            values = self.items(self.value)
             self.take('')
             if len(values) != len(columns):
                 raise SqlError(109, 'The INSERT statement has a different number of columns and values.')
@@ -175,14 +176,7 @@ class Statement:
         if verb == 'update':
             table = self.table()
             self.take('set')
-            changes = {}
-            while True:
-                column = self.column(table)
-                self.take('=')
-                changes[column] = self.value()
-                if self.peek() != ',':
-                    break
-                self.take()
+            changes = dict(self.items(lambda: (self.column(table), self.take('='), self.value())[::2]))
             rows = self.where(table)
             updated = [dict(row, **changes) for row in rows]
             others = [row for row in table['rows'] if all(row is not r for r in rows)]
