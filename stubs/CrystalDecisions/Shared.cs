@@ -2,10 +2,6 @@
 // values that reportLibs and baseReportViewer read and write. No report engine stands behind them.
 using System.Collections.Generic;
 
-namespace CrystalDecisions
-{
-}
-
 namespace CrystalDecisions.Shared
 {
 	public enum PaperSize

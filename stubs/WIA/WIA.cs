@@ -1,6 +1,6 @@
 // Stand-in for the WIA 2.0 scanner interop (namespace WIA). This machine has no scanner: creating
-// the device dialog fails with a COMException, as WIA does when no device is available, so the
-// callers take their error path.
+// the device dialog, or any device call, fails with a COMException, as WIA does when no device is
+// available (WIA_S_NO_DEVICE_AVAILABLE), so the callers take their error path.
 using System.Runtime.InteropServices;
 
 namespace WIA
@@ -28,20 +28,26 @@ namespace WIA
 
 		public void SaveFile(string fileName)
 		{
+			throw CommonDialogClass.NoDevice();
 		}
 	}
 
 	public class CommonDialogClass
 	{
+		internal static COMException NoDevice()
+		{
+			return new COMException("No WIA device is available.", unchecked((int)0x80210015));
+		}
+
 		public CommonDialogClass()
 		{
-			throw new COMException("No WIA device is available.", unchecked((int)0x80210015));
+			throw NoDevice();
 		}
 
 		public ImageFile ShowAcquireImage(WiaDeviceType deviceType, WiaImageIntent intent, WiaImageBias bias,
 			string formatId, bool alwaysSelectDevice, bool useCommonUI, bool cancelError)
 		{
-			return null;
+			throw NoDevice();
 		}
 	}
 }

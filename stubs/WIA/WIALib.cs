@@ -1,6 +1,6 @@
 // Stand-in for the WIA 1.0 scanner interop (namespace WIALib). This machine has no scanner:
-// creating the WIA object fails with a COMException, as WIA does when no device is available, so
-// the caller takes its error path.
+// creating the WIA object, or any device call, fails with a COMException, as WIA does when no
+// device is available (WIA_S_NO_DEVICE_AVAILABLE), so the caller takes its error path.
 using System.Collections;
 using System.Runtime.InteropServices;
 
@@ -24,12 +24,12 @@ namespace WIALib
 
 		public int Count
 		{
-			get { return 0; }
+			get { throw WiaClass.NoDevice(); }
 		}
 
 		public IEnumerator GetEnumerator()
 		{
-			return new object[0].GetEnumerator();
+			throw WiaClass.NoDevice();
 		}
 	}
 
@@ -41,29 +41,35 @@ namespace WIALib
 
 		public object GetItemsFromUI(WiaFlag flags, WiaIntent intent)
 		{
-			return null;
+			throw WiaClass.NoDevice();
 		}
 
 		public void Transfer(string fileName, bool asyncTransfer)
 		{
+			throw WiaClass.NoDevice();
 		}
 	}
 
 	public class WiaClass
 	{
+		internal static COMException NoDevice()
+		{
+			return new COMException("No WIA device is available.", unchecked((int)0x80210015));
+		}
+
 		public WiaClass()
 		{
-			throw new COMException("No WIA device is available.", unchecked((int)0x80210015));
+			throw NoDevice();
 		}
 
 		public object Devices
 		{
-			get { return null; }
+			get { throw NoDevice(); }
 		}
 
 		public object Create(ref object device)
 		{
-			return null;
+			throw NoDevice();
 		}
 	}
 }
