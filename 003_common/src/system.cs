@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -116,7 +115,8 @@ namespace common
         public static string MakeFileNameFromExecutablePath(string ext)
         {
             Assembly entry = Assembly.GetEntryAssembly();
-            string exePath = entry != null ? entry.Location : Process.GetCurrentProcess().MainModule.FileName;
+            // Without an entry assembly (a host that loaded this library) the host domain's name in its base folder.
+            string exePath = entry != null ? entry.Location : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppDomain.CurrentDomain.FriendlyName);
             return Path.ChangeExtension(exePath, ext);
         }
 
