@@ -12,6 +12,7 @@ namespace tests
     /// 003_common without UI: configuration, connection settings, licence, log, EMI, form registry,
     /// registry and string helpers. Files go to a temp folder.
     /// </summary>
+    [Collection("common.Settings")]
     public class CommonCoreTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cc" + Guid.NewGuid().ToString("N"));
@@ -230,6 +231,30 @@ namespace tests
             Assert.Equal(new[] { "a", "b", "c" }, stringLibs.Concat(new[] { "a" }, new[] { "b", "c" }));
             Assert.Equal(fileFormat.PDF, others.FindCodeInEnum("PDF", typeof(fileFormat)));
             Assert.Null(others.FindCodeInEnum("pdf", typeof(fileFormat)));
+        }
+    
+        [Fact]
+        public void DrawGridCellFillsTheSpannedColumns()
+        {
+            using (Form form = new Form())
+            using (DataGridView gv = new DataGridView { Dock = DockStyle.Fill, ColumnCount = 3, RowHeadersVisible = false })
+            {
+                gv.Rows.Add("a", "b", "c");
+                form.Controls.Add(gv);
+                form.Show();
+                Application.DoEvents();
+                Rectangle c0 = gridView.GetCellLRectangle(gv, 0, 0), c1 = gv.GetCellDisplayRectangle(1, 0, true), c2 = gv.GetCellDisplayRectangle(2, 0, true);
+                using (Bitmap bmp = new Bitmap(gv.Width, gv.Height))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    gridView.DrawGridCell("", new StringFormat(), gv.Font, Color.Black, Color.Red, g, gv, 0, 0, 2, 1m, 0m, 0m);
+                    Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(c0.X + 3, c0.Y + 3).ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(c1.X + c1.Width / 2, c1.Y + c1.Height / 2).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(c2.X + c2.Width / 2, c2.Y + c2.Height / 2).ToArgb());
+                }
+                form.Close();
+            }
         }
     }
 }
