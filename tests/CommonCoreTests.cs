@@ -60,6 +60,7 @@ namespace tests
             configuration.SetUserConfig(new[] { "report1" }, "PaperSize", "PaperA4", true);
             configuration.SaveUserConfig();
             configuration.SetUserConfig(new[] { "report1" }, "PaperSize", "PaperA5", true);
+            Assert.Equal("PaperA5", configuration.GetUserConfig(new[] { "report1" }, "PaperSize", true));
             configuration.OpenUserConfig();
             Assert.Equal("PaperA4", configuration.GetUserConfig(new[] { "report1" }, "PaperSize", true));
 
