@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using common;
+using common.controls;
+using common.forms;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// Drives real forms under Xvfb: finds controls by name and answers the modal dialogs (message
+    /// boxes, Mono's file dialogs, the project's own dialogs) from a timer that ticks inside the
+    /// modal loop.
+    /// </summary>
+    static class Ui
+    {
+        static Exception failure;
+
+        public static T Get<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        public static Control Find(Control root, Func<Control, bool> match)
+        {
+            if (match(root)) return root;
+            foreach (Control c in root.Controls)
+            {
+                Control found = Find(c, match);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        public static void Click(Control root, string name)
+        {
+            ((Button)Find(root, c => c is Button && (c.Name == name || c.Text == name))).PerformClick();
+        }
+
+        /// <summary>Runs step once on the next visible form that matches; a failing step closes the open forms.</summary>
+        public static void When(Func<Form, bool> match, Action<Form> step)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                try { step(form); }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public static void When<T>(Action<T> step) where T : Form
+        {
+            When(f => f is T, f => step((T)f));
+        }
+
+        public static void Answer(string button)
+        {
+            When(f => f.GetType().Name == "MessageBoxForm", f => Click(f, button));
+        }
+
+        /// <summary>Types the path into Mono's open/save dialog and confirms it.</summary>
+        public static void ChooseFile(string path, string button)
+        {
+            When(f => f.GetType().Name == "DialogForm", f =>
+            {
+                Find(f, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Click(f, button);
+            });
+        }
+
+        public static string Message(baseForm form)
+        {
+            return Get<StatusStrip>(form, "myStatusStrip").Items["messageLbl"].Text;
+        }
+
+        /// <summary>Rethrows what a step inside a modal loop raised.</summary>
+        public static void Check()
+        {
+            Exception ex = failure;
+            failure = null;
+            if (ex != null) throw new Exception("dialog step failed", ex);
+        }
+
+        public static StringCollection List(params string[] items)
+        {
+            StringCollection c = new StringCollection();
+            c.AddRange(items);
+            return c;
+        }
+    }
+
+    [Collection("common.Settings")]
+    public class DialogsTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "dlg" + Guid.NewGuid().ToString("N"));
+
+        public DialogsTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose()
+        {
+            Settings.sysUserConfigFile = null;
+            configuration.OpenUserConfig();
+            Directory.Delete(dir, true);
+        }
+
+        string Licence(string name, string company)
+        {
+            license.myLicenseItem lic = new license.myLicenseItem { productCode = "P1", prodVendorName = "V", companyName = company };
+            lic.serialKey = lic.MakeKey();
+            string file = Path.Combine(dir, name);
+            license.SaveLicence(lic, file);
+            return file;
+        }
+
+        [Fact]
+        public void CompareLicenseListsTheDifferingFieldsOkForEqualFilesAndAMissingFile()
+        {
+            string a = Licence("a.lic", "ACME"), a2 = Licence("a2.lic", "ACME"), b = Licence("b.lic", "Other");
+            string missing = Path.Combine(dir, "none.lic");
+            compareLicense form = new compareLicense();
+            try
+            {
+                form.Show();
+                ListBox result = Ui.Get<ListBox>(form, "resultLb");
+                Func<string, string, string[]> compare = (f1, f2) =>
+                {
+                    Ui.Get<baseMaskedTextBox>(form, "fileEd1").Text = f1;
+                    Ui.Get<baseMaskedTextBox>(form, "fileEd2").Text = f2;
+                    Ui.Click(form, "okBtn");
+                    return result.Items.Cast<string>().ToArray();
+                };
+                Assert.Contains("[companyName]", compare(a, b));
+                Assert.DoesNotContain("[productCode]", compare(a, b));
+                Assert.Equal(new[] { "Ok" }, compare(a, a2));
+                Assert.Equal(new[] { string.Format(language.GetString("fileNotFound"), missing) }, compare(a, missing));
+                Assert.True(form.Visible);
+                Ui.Click(form, "closeBtn");
+                Assert.False(form.Visible);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void ChangeCodeFormTakesTheFoundCodeAndAcceptsOnlyAfterYes()
+        {
+            changeCodeForm form = new changeCodeForm();
+            bool? listAsked = null;
+            form.myFromCode = " OLD ";
+            form.myOnToCodeValidated = (code, showList) => { listAsked = showList; return showList ? "NEW" : null; };
+            try
+            {
+                form.Show();
+                Assert.Equal("OLD", form.myFromCode);
+                Ui.Click(form, "findBtn");
+                Assert.True(listAsked);
+                Assert.Equal("NEW", form.myToCode);
+                Ui.Answer("No");
+                Ui.Click(form, "okBtn");
+                Assert.True(form.Visible);
+                Assert.False(form.myFormStatus.acceptClose);
+                Ui.Answer("Yes");
+                Ui.Click(form, "okBtn");
+                Ui.Check();
+                Assert.True(form.myFormStatus.acceptClose);
+                Assert.False(form.Visible);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void EditOptionsOkRunsTheCallbackAndStaysOpen()
+        {
+            baseEditOptions form = new baseEditOptions();
+            int calls = 0;
+            form.myDoSetOptions += () => calls++;
+            try
+            {
+                form.Show();
+                Ui.Click(form, "okBtn");
+                Assert.Equal(1, calls);
+                Assert.True(form.Visible);
+                Ui.Click(form, "closeBtn");
+                Assert.Equal(1, calls);
+                Assert.False(form.Visible);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void CopyDataOptionsCopiesTheFoundRowWithTheAppendOption()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("code");
+            DataRow row = table.Rows.Add("A1");
+            DataRow copied = null;
+            bool append = false;
+            baseCopyDataOptions form = new baseCopyDataOptions();
+            form.myDoFindCopyData += () => row;
+            form.myDoCopyData += (r, withAppend) => { copied = r; append = withAppend; };
+            try
+            {
+                form.Show();
+                Assert.False(form.DataValid(false));
+                Ui.Click(form, "copyFindBtn");
+                Assert.Same(row, form.myCopyData);
+                Ui.Click(form, "optionBtn");
+                Assert.True(Ui.Get<Panel>(form, "optionPnl").Visible);
+                Ui.Get<baseCheckBox>(form, "withAppendChk").Checked = true;
+                Ui.Click(form, "okBtn");
+                Assert.Same(row, copied);
+                Assert.True(append);
+                Assert.True(form.Visible);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
+        public void SlashFormShowsThePleaseWaitTextOnTop()
+        {
+            baseSlashForm form = new baseSlashForm();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(language.GetString("pleaseWait"), Ui.Get<baseLabel>(form, "waitingLbl").Text);
+                Assert.True(form.TopMost);
+                Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+    }
+}
