@@ -38,6 +38,7 @@ namespace common.forms
             this.myStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusLbl,
             this.messageLbl});
+            this.myStatusStrip.MinimumSize = new System.Drawing.Size(0, 22);
             this.myStatusStrip.Name = "myStatusStrip";
             this.myStatusStrip.SizingGrip = false;
             this.statusLbl.Name = "statusLbl";

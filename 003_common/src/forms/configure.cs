@@ -207,6 +207,7 @@ namespace common.forms
             this.closeMenuItem.Name = "closeMenuItem";
             this.closeMenuItem.Size = new System.Drawing.Size(196, 22);
             this.closeMenuItem.Text = "&Thóat";
+            this.closeMenuItem.Click += new System.EventHandler(this.exitBtn_Click);
             // 
             // saveFileDialog
             // 
@@ -468,8 +469,8 @@ namespace common.forms
             myConfigureDb.myDbConnectionInfo = info;
             myConfigureDb.ShowForm();
             // The row and the stored entry are replaced only when the edit form reports
-            // acceptClose as false and the selection is still within range.
-            if (!myConfigureDb.myFormStatus.acceptClose)
+            // acceptClose (the edit was accepted) and the selection is still within range.
+            if (myConfigureDb.myFormStatus.acceptClose)
             {
                 if  (
                         (connectionLb.SelectedIndex >= 0) && 
