@@ -72,12 +72,19 @@ namespace tests
             When(f => f.GetType().Name == "MessageBoxForm", f => Click(f, button));
         }
 
-        /// <summary>Types the path into Mono's open/save dialog and confirms it.</summary>
+        /// <summary>
+        /// Types the path into Mono's open/save dialog and confirms it. The dialog first goes to an
+        /// empty folder: it refuses any file while it stands in a folder that no longer exists, and
+        /// its thumbnail thread fails if the dialog closes while it still reads images.
+        /// </summary>
         public static void ChooseFile(string path, string button)
         {
             When(f => f.GetType().Name == "DialogForm", f =>
             {
-                Find(f, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Control name = Find(f, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(path), "empty")).FullName;
+                Click(f, button);
+                name.Text = path;
                 Click(f, button);
             });
         }
@@ -241,6 +248,226 @@ namespace tests
                 Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
             }
             finally { form.Close(); form.Dispose(); }
+        }
+            string Png(string name)
+        {
+            string file = Path.Combine(dir, name);
+            using (Bitmap bmp = new Bitmap(30, 20)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            return file;
+        }
+
+        [Fact]
+        public void GetImageOpensSavesClearsAndSelectsAnImageAndReportsTheMissingCaptureDevice()
+        {
+            string png = Png("in.png"), saved = Path.Combine(dir, "out.png");
+            bool cleared = false;
+            string captureMessage = null;
+            Ui.When<getImage>(f =>
+            {
+                Ui.ChooseFile(png, "Open");
+                Ui.Click(f, "openBtn");
+                Ui.ChooseFile(saved, "Save");
+                Ui.Click(f, "saveBtn");
+                Ui.Click(f, "clearBtn");
+                cleared = f.myImage == null;
+                Ui.Click(f, "getImageBtn");
+                captureMessage = Ui.Message(f);
+                Ui.ChooseFile(png, "Open");
+                Ui.Click(f, "openBtn");
+                Ui.Click(f, "selectBtn");
+            });
+            bool selected;
+            Image image = images.GetImage(null, out selected);
+            Ui.Check();
+            Assert.True(selected);
+            Assert.Equal(new Size(30, 20), image.Size);
+            Assert.Equal(new Size(30, 20), Image.FromFile(saved).Size);
+            Assert.True(cleared);
+            Assert.NotEqual("", captureMessage);
+        }
+
+        [Fact]
+        public void ScanFileReturnsTheOpenedFileAsPdfOrInTheChosenFormat()
+        {
+            string png = Png("scan.png");
+            string scanMessage = null;
+            Ui.When<scanFile>(f =>
+            {
+                Ui.Click(f, "getImageBtn");
+                scanMessage = Ui.Message(f);
+                Ui.ChooseFile(png, "Open");
+                Ui.Click(f, "openBtn");
+                Ui.Click(f, "selectBtn");
+            });
+            bool selected;
+            string pdf = images.ScanFile(out selected);
+            Ui.Check();
+            Assert.True(selected);
+            Assert.NotEqual("", scanMessage);
+            Assert.EndsWith(".pdf", pdf);
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            Ui.When<scanFile>(f =>
+            {
+                Ui.Click(f, "formatBtn");
+                Ui.Get<cbImageFormat>(f, "imageFormatCb").myValue = fileFormat.PNG;
+                Ui.ChooseFile(png, "Open");
+                Ui.Click(f, "openBtn");
+                Ui.Click(f, "selectBtn");
+            });
+            Assert.Equal(png, images.ScanFile(out selected));
+            Ui.Check();
+        }
+
+        [Fact]
+        public void ReportViewerShowsSetsUpThePageAndPrintsTheReport()
+        {
+            Settings.sysUserConfigFile = Path.Combine(dir, "user.xml");
+            configuration.OpenUserConfig();
+            SalesReport report = new SalesReport();
+            common.reports.reportViewerForm form = new common.reports.reportViewerForm();
+            int printed = 0;
+            form.myOnPrinted += sender => printed++;
+            try
+            {
+                form.SetReport(report);
+                form.ShowReport();
+                Assert.True(form.Visible);
+                ToolStrip bar = Ui.Get<ToolStrip>(form, "toolStrip1");
+                Ui.When<printOptions>(p =>
+                {
+                    Ui.Get<cbPaperSize>(p, "paperSizeCb").myValue = PaperSizeEnum.PaperA5;
+                    Ui.Get<ComboBox>(p, "orientationCb").SelectedItem = PaperOrientationEnum.Landscape;
+                    Ui.Click(p, "okBtn");
+                });
+                bar.Items["setupBtn"].PerformClick();
+                Ui.Check();
+                Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
+                Assert.Equal(CrystalDecisions.Shared.PaperOrientation.Landscape, report.PrintOptions.PaperOrientation);
+                Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
+                bar.Items["printBtn"].PerformClick();
+                Ui.Check();
+                Assert.Equal(1, printed);
+                Assert.Equal("PDF", report.PrintOptions.PrinterName);
+                bar.Items["exportBtn"].PerformClick();
+                Assert.Equal("", Ui.Get<StatusStrip>(form, "myStatusStrip").Items["messageLbl"].Text);
+            }
+            finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
+        public void ConfigureDbAcceptsOnlyAValidConnection()
+        {
+            configureDb dialog = new configureDb();
+            dialog.myDbConnectionInfo = new dbConnectionInfo { serverName = "srv" };
+            bool keptOpen = false;
+            Ui.When<configureDb>(f =>
+            {
+                Ui.Click(f, "okBtn");
+                keptOpen = f.Visible;
+                Ui.Get<Control>(f, "databaseEd").Text = "db1";
+                Ui.Get<Control>(f, "accountEd").Text = "sa";
+                Ui.Get<Control>(f, "passwordEd").Text = "pw";
+                Ui.Click(f, "okBtn");
+            });
+            dialog.ShowForm();
+            Ui.Check();
+            Assert.True(keptOpen);
+            Assert.True(dialog.myFormStatus.acceptClose);
+            Assert.Equal("srv", dialog.myDbConnectionInfo.serverName);
+            Assert.Equal("db1", dialog.myDbConnectionInfo.database);
+            dialog.Dispose();
+        }
+
+        [Fact]
+        public void PrintOptionsSavesTheLayoutPerReportAndCloseKeepsIt()
+        {
+            Settings.sysUserConfigFile = Path.Combine(dir, "user.xml");
+            configuration.OpenUserConfig();
+            printOptions options = new printOptions();
+            options.myConfigKey = "tests.Report1";
+            options.LoadSettings();
+            Assert.Equal(PaperSizeEnum.UseDefault, options.myPrintLayout.PaperSize);
+            Ui.When<printOptions>(f =>
+            {
+                Ui.Get<cbPaperSize>(f, "paperSizeCb").myValue = PaperSizeEnum.PaperLegal;
+                Ui.Get<baseCheckBox>(f, "customMarginChk").Checked = true;
+                Ui.Get<baseNumericUpDown>(f, "leftMarginEd").Value = 0.75m;
+                Ui.Click(f, "okBtn");
+            });
+            options.ShowForm();
+            Ui.Check();
+            configuration.OpenUserConfig();
+            printOptions reread = new printOptions();
+            reread.myConfigKey = "tests.Report1";
+            reread.LoadSettings();
+            Assert.Equal(PaperSizeEnum.PaperLegal, reread.myPrintLayout.PaperSize);
+            Assert.True(reread.myPrintLayout.useCustomMargin);
+            Assert.Equal(0.75m, reread.myPrintLayout.leftMargin);
+            reread.myConfigKey = "tests.Report2";
+            reread.LoadSettings();
+            Assert.Equal(PaperSizeEnum.UseDefault, reread.myPrintLayout.PaperSize);
+            Ui.When<printOptions>(f =>
+            {
+                Ui.Get<cbPaperSize>(f, "paperSizeCb").myValue = PaperSizeEnum.PaperA4;
+                Ui.Click(f, "closeBtn");
+            });
+            reread.ShowForm();
+            Ui.Check();
+            Assert.Equal(PaperSizeEnum.UseDefault, reread.myPrintLayout.PaperSize);
+            options.Dispose();
+            reread.Dispose();
+        }
+
+        [Fact]
+        public void ListEdit2AddsTheCodesPickedInTheSelectionDialogOnce()
+        {
+            CodeListEdit edit = new CodeListEdit();
+            Form host = new Form();
+            host.Controls.Add(edit);
+            StringCollection added = null;
+            edit.myOnAddItemList += (sender, codes) => { added = codes; return true; };
+            try
+            {
+                host.Show();
+                Func<string[], bool, StringCollection> pick = (codes, ok) =>
+                {
+                    Ui.When<CodePicker>(f =>
+                    {
+                        CheckedListBox list = Ui.Get<CheckedListBox>(f, "codeListCb");
+                        foreach (string code in codes) list.SetItemChecked(list.Items.IndexOf(code), true);
+                        Ui.Click(f, ok ? "okBtn" : "closeBtn");
+                    });
+                    added = null;
+                    Ui.Click(edit, "addBtn");
+                    Ui.Check();
+                    return added;
+                };
+                Assert.Equal(new[] { "A", "B" }, pick(new[] { "A", "B" }, true).Cast<string>());
+                Assert.Equal(new[] { "C" }, pick(new[] { "A", "C" }, true).Cast<string>());
+                Assert.Null(pick(new[] { "D" }, false));
+                Assert.Equal("/A/ /B/ /C/", edit.myItemString);
+            }
+            finally { host.Close(); host.Dispose(); }
+        }
+    }
+
+    public class SalesReport : CrystalDecisions.CrystalReports.Engine.ReportClass
+    {
+    }
+
+    public class CodePicker : baseListSelection
+    {
+        public CodePicker()
+        {
+            codeListCb.myItemValues = Ui.List("A", "B", "C", "D");
+        }
+    }
+
+    public class CodeListEdit : baseListEdit2
+    {
+        protected override baseListSelection CreateCodeSelectionForm()
+        {
+            return new CodePicker();
         }
     }
 }

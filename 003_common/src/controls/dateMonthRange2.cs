@@ -17,7 +17,7 @@ namespace common.controls
             // Set after InitializeComponent hides typeCb, so users can't change this preset range
             // type. One item gives -1, which clears the selection; zero items gives -2, which
             // throws.
-            typeCb.SelectedIndex = typeCb.Items.Count - 2;
+            typeCb.SelectedIndex = typeCb.Items.Count - 1;
         }
 
 
