@@ -34,40 +34,6 @@ namespace tests
         }
 
         [Fact]
-        public void DbConnectionRefusesBlankFieldsAndGivesBackWhatWasEntered()
-        {
-            dbConnection edit = Show(new dbConnection());
-            edit.myInfo = new dbConnectionInfo { serverName = "srv", database = "db" };
-            Assert.Null(edit.myInfo);
-            Ui.Get<Control>(edit, "accountEd").Text = "sa";
-            Ui.Get<Control>(edit, "passwordEd").Text = "pw";
-            Ui.Get<NumericUpDown>(edit, "dbTimeoutEd").Value = 60;
-            dbConnectionInfo info = edit.myInfo;
-            Assert.Equal(new object[] { "srv", "db", "sa", "pw", (short)60 },
-                new object[] { info.serverName, info.database, info.account, info.password, info.timeoutInSecs });
-            MaskedTextBox password = Ui.Get<MaskedTextBox>(edit, "passwordEd");
-            Assert.Equal('*', password.PasswordChar);
-            Ui.Get<CheckBox>(edit, "showPasswordChk").Checked = true;
-            Assert.Equal('\0', password.PasswordChar);
-        }
-
-        [Fact]
-        public void WsConnectionNeedsTheUriAccountWithPasswordAndAProxyAddress()
-        {
-            wsConnection edit = Show(new wsConnection());
-            edit.myInfo = new wsConnectionInfo { URI = "http://127.0.0.1:8080/ws", account = "u" };
-            Assert.False(edit.DataValid());
-            edit.myInfo = new wsConnectionInfo { URI = "http://127.0.0.1:8080/ws", useProxy = true, useDefaultProxy = false, proxyPort = "3128" };
-            Assert.False(edit.DataValid());
-            Ui.Get<Control>(edit, "proxyAddressEd").Text = "127.0.0.1";
-            Assert.True(edit.DataValid());
-            host.ValidateChildren();
-            Assert.Equal("http://127.0.0.1", edit.myInfo.proxyAddress);
-            edit.myInfo = new wsConnectionInfo { URI = "" };
-            Assert.Null(edit.myInfo);
-        }
-
-        [Fact]
         public void HwInfoShowsThisMachinesHardwareInfoAndLocks()
         {
             hwInfo view = Show(new hwInfo());

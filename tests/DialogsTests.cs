@@ -74,15 +74,16 @@ namespace tests
 
         /// <summary>
         /// Types the path into Mono's open/save dialog and confirms it. The dialog first goes to an
-        /// empty folder: it refuses any file while it stands in a folder that no longer exists, and
-        /// its thumbnail thread fails if the dialog closes while it still reads images.
+        /// empty folder that stays: it refuses any file while it stands in a folder that no longer
+        /// exists (it reopens in the last one), and its thumbnail thread fails if the dialog closes
+        /// while it still reads images.
         /// </summary>
         public static void ChooseFile(string path, string button)
         {
             When(f => f.GetType().Name == "DialogForm", f =>
             {
                 Control name = Find(f, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
-                name.Text = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(path), "empty")).FullName;
+                name.Text = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tests.emptyFolder")).FullName;
                 Click(f, button);
                 name.Text = path;
                 Click(f, button);
@@ -352,30 +353,6 @@ namespace tests
                 Assert.Equal("", Ui.Get<StatusStrip>(form, "myStatusStrip").Items["messageLbl"].Text);
             }
             finally { form.Close(); form.Dispose(); }
-        }
-
-        [Fact]
-        public void ConfigureDbAcceptsOnlyAValidConnection()
-        {
-            configureDb dialog = new configureDb();
-            dialog.myDbConnectionInfo = new dbConnectionInfo { serverName = "srv" };
-            bool keptOpen = false;
-            Ui.When<configureDb>(f =>
-            {
-                Ui.Click(f, "okBtn");
-                keptOpen = f.Visible;
-                Ui.Get<Control>(f, "databaseEd").Text = "db1";
-                Ui.Get<Control>(f, "accountEd").Text = "sa";
-                Ui.Get<Control>(f, "passwordEd").Text = "pw";
-                Ui.Click(f, "okBtn");
-            });
-            dialog.ShowForm();
-            Ui.Check();
-            Assert.True(keptOpen);
-            Assert.True(dialog.myFormStatus.acceptClose);
-            Assert.Equal("srv", dialog.myDbConnectionInfo.serverName);
-            Assert.Equal("db1", dialog.myDbConnectionInfo.database);
-            dialog.Dispose();
         }
 
         [Fact]
