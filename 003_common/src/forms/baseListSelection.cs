@@ -58,6 +58,10 @@ namespace common.forms
             this.okBtn.Text = "Ok";
             this.okBtn.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
+            // TitleLbl
+            // 
+            this.TitleLbl.Visible = false;
+            // 
             // baseListSelection
             // 
             this.ClientSize = new System.Drawing.Size(306, 320);

@@ -54,6 +54,7 @@ namespace common.forms
             // 
             // paperSizeLbl
             // 
+            this.paperSizeLbl.AutoSize = true;
             this.paperSizeLbl.Location = new System.Drawing.Point(8, 11);
             this.paperSizeLbl.Name = "paperSizeLbl";
             this.paperSizeLbl.Size = new System.Drawing.Size(90, 16);
@@ -68,6 +69,7 @@ namespace common.forms
             // 
             // orientationLbl
             // 
+            this.orientationLbl.AutoSize = true;
             this.orientationLbl.Location = new System.Drawing.Point(8, 41);
             this.orientationLbl.Name = "orientationLbl";
             this.orientationLbl.Size = new System.Drawing.Size(90, 16);
@@ -90,6 +92,7 @@ namespace common.forms
             // 
             // leftMarginLbl, leftMarginEd
             // 
+            this.leftMarginLbl.AutoSize = true;
             this.leftMarginLbl.Location = new System.Drawing.Point(8, 99);
             this.leftMarginLbl.Name = "leftMarginLbl";
             this.leftMarginLbl.Size = new System.Drawing.Size(50, 16);
@@ -103,6 +106,7 @@ namespace common.forms
             // 
             // rightMarginLbl, rightMarginEd
             // 
+            this.rightMarginLbl.AutoSize = true;
             this.rightMarginLbl.Location = new System.Drawing.Point(152, 99);
             this.rightMarginLbl.Name = "rightMarginLbl";
             this.rightMarginLbl.Size = new System.Drawing.Size(50, 16);
@@ -116,6 +120,7 @@ namespace common.forms
             // 
             // topMarginLbl, topMarginEd
             // 
+            this.topMarginLbl.AutoSize = true;
             this.topMarginLbl.Location = new System.Drawing.Point(8, 127);
             this.topMarginLbl.Name = "topMarginLbl";
             this.topMarginLbl.Size = new System.Drawing.Size(50, 16);
@@ -129,6 +134,7 @@ namespace common.forms
             // 
             // bottomMarginLbl, bottomMarginEd
             // 
+            this.bottomMarginLbl.AutoSize = true;
             this.bottomMarginLbl.Location = new System.Drawing.Point(152, 127);
             this.bottomMarginLbl.Name = "bottomMarginLbl";
             this.bottomMarginLbl.Size = new System.Drawing.Size(50, 16);
@@ -159,6 +165,10 @@ namespace common.forms
             this.okBtn.TabIndex = 10;
             this.okBtn.Text = "Ok";
             this.okBtn.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            // 
+            // TitleLbl
+            // 
+            this.TitleLbl.Visible = false;
             // 
             // printOptions
             // 
