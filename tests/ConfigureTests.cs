@@ -124,8 +124,7 @@ namespace tests
 
             Ui.Get<ListBox>(form, "connectionLb").SelectedIndex = 0;
             Ui.Click(form, "deleteConnBtn");
-            Assert.Equal(1, Rows().Length);
-            Assert.Contains("Initial Catalog=edited", Rows()[0]);
+            Assert.Contains("Initial Catalog=edited", Assert.Single(Rows()));
         }
 
         [Fact]
