@@ -207,7 +207,7 @@ namespace tests
             Assert.Equal(2, keyed.Items.Count);
             Assert.Equal("uno", keyed.Find("k1").Text);
             keyed.RemoveAllBeginWith("k");
-            Assert.Equal(0, keyed.Items.Count);
+            Assert.Empty(keyed.Items);
             pictureBoxExt picture = Show(new pictureBoxExt());
             picture.myImage = new Bitmap(4, 4);
             Assert.NotNull(picture.myImage);

@@ -15,7 +15,8 @@ namespace tests
     /// <summary>
     /// Drives real forms under Xvfb: finds controls by name and answers the modal dialogs (message
     /// boxes, Mono's file dialogs, the project's own dialogs) from a timer that ticks inside the
-    /// modal loop.
+    /// modal loop. A test shows each of Mono's file dialogs once: reopening the same one hung
+    /// under the test host.
     /// </summary>
     static class Ui
     {
@@ -73,18 +74,22 @@ namespace tests
         }
 
         /// <summary>
-        /// Types the path into Mono's open/save dialog and confirms it. The dialog first goes to an
-        /// empty folder that stays: it refuses any file while it stands in a folder that no longer
-        /// exists (it reopens in the last one), and its thumbnail thread fails if the dialog closes
-        /// while it still reads images.
+        /// Types the path into Mono's open/save dialog and confirms it. Unless it is there already,
+        /// the dialog first goes to an empty folder that stays: it refuses any file while it stands
+        /// in a folder that no longer exists (it reopens in the last one), and its thumbnail thread
+        /// fails if the dialog closes while it still reads images.
         /// </summary>
         public static void ChooseFile(string path, string button)
         {
             When(f => f.GetType().Name == "DialogForm", f =>
             {
                 Control name = Find(f, c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
-                name.Text = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tests.emptyFolder")).FullName;
-                Click(f, button);
+                DirectoryInfo empty = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tests.emptyFolder"));
+                if (Find(f, c => c.GetType().Name == "DirComboBox").Text != empty.Name)
+                {
+                    name.Text = empty.FullName;
+                    Click(f, button);
+                }
                 name.Text = path;
                 Click(f, button);
             });
@@ -258,37 +263,35 @@ namespace tests
         }
 
         [Fact]
-        public void GetImageOpensSavesClearsAndSelectsAnImageAndReportsTheMissingCaptureDevice()
+        public void GetImageClearsOpensSavesAndSelectsAnImageAndReportsTheMissingCaptureDevice()
         {
             string png = Png("in.png"), saved = Path.Combine(dir, "out.png");
             bool cleared = false;
             string captureMessage = null;
             Ui.When<getImage>(f =>
             {
+                Ui.Click(f, "clearBtn");
+                cleared = f.myImage == null;
                 Ui.ChooseFile(png, "Open");
                 Ui.Click(f, "openBtn");
                 Ui.ChooseFile(saved, "Save");
                 Ui.Click(f, "saveBtn");
-                Ui.Click(f, "clearBtn");
-                cleared = f.myImage == null;
                 Ui.Click(f, "getImageBtn");
                 captureMessage = Ui.Message(f);
-                Ui.ChooseFile(png, "Open");
-                Ui.Click(f, "openBtn");
                 Ui.Click(f, "selectBtn");
             });
             bool selected;
-            Image image = images.GetImage(null, out selected);
+            Image image = images.GetImage(new Bitmap(5, 5), out selected);
             Ui.Check();
+            Assert.True(cleared);
             Assert.True(selected);
             Assert.Equal(new Size(30, 20), image.Size);
             Assert.Equal(new Size(30, 20), Image.FromFile(saved).Size);
-            Assert.True(cleared);
             Assert.NotEqual("", captureMessage);
         }
 
         [Fact]
-        public void ScanFileReturnsTheOpenedFileAsPdfOrInTheChosenFormat()
+        public void ScanFileReturnsTheOpenedFileInTheChosenFormatOrAsPdf()
         {
             string png = Png("scan.png");
             string scanMessage = null;
@@ -296,27 +299,26 @@ namespace tests
             {
                 Ui.Click(f, "getImageBtn");
                 scanMessage = Ui.Message(f);
-                Ui.ChooseFile(png, "Open");
-                Ui.Click(f, "openBtn");
-                Ui.Click(f, "selectBtn");
-            });
-            bool selected;
-            string pdf = images.ScanFile(out selected);
-            Ui.Check();
-            Assert.True(selected);
-            Assert.NotEqual("", scanMessage);
-            Assert.EndsWith(".pdf", pdf);
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-            Ui.When<scanFile>(f =>
-            {
                 Ui.Click(f, "formatBtn");
                 Ui.Get<cbImageFormat>(f, "imageFormatCb").myValue = fileFormat.PNG;
                 Ui.ChooseFile(png, "Open");
                 Ui.Click(f, "openBtn");
                 Ui.Click(f, "selectBtn");
             });
+            bool selected;
             Assert.Equal(png, images.ScanFile(out selected));
             Ui.Check();
+            Assert.True(selected);
+            Assert.NotEqual("", scanMessage);
+            Ui.When<scanFile>(f =>
+            {
+                Ui.Get<cbImageFormat>(f, "imageFormatCb").myValue = fileFormat.PDF;
+                Ui.Click(f, "selectBtn");
+            });
+            string pdf = images.ScanFile(out selected);
+            Ui.Check();
+            Assert.EndsWith(".pdf", pdf);
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
         }
 
         [Fact]
