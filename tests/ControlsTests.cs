@@ -87,6 +87,9 @@ namespace tests
                 Assert.Equal(new DateTime(2024, 2, 29), date.myDateTime);
                 date.Text = "31/02/2024";
                 Assert.True(date.isDateNull());
+                Assert.True(date.FindForm().ValidateChildren());
+                date.isRequired = true;
+                Assert.False(date.FindForm().ValidateChildren());
                 date.myDateTime = Consts.constNullDate;
                 Assert.True(date.isDateNull());
             }

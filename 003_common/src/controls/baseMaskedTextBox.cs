@@ -20,7 +20,7 @@ namespace common.controls {
         public bool isToUpperCase { get; set; }
 
         /// <summary>
-        /// A required box is valid only when it holds text.
+        /// A required box is valid only when it holds text. Leaving the box runs it: an invalid box keeps the focus.
         /// </summary>
         protected virtual bool DataValid() {
             return !isRequired || Text.Trim() != "";
@@ -34,6 +34,7 @@ namespace common.controls {
         protected override void OnValidating(CancelEventArgs e) {
             if (isToUpperCase && Text != Text.ToUpper()) Text = Text.ToUpper();
             base.OnValidating(e);
+            e.Cancel = !DataValid();
         }
     }
 }
