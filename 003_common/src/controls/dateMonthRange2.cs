@@ -15,8 +15,7 @@ namespace common.controls
 
 
             // Set after InitializeComponent hides typeCb, so users can't change this preset range
-            // type. One item gives -1, which clears the selection; zero items gives -2, which
-            // throws.
+            // type: the last item, ByUser, so the range is the one the month boxes show.
             typeCb.SelectedIndex = typeCb.Items.Count - 1;
         }
 
