@@ -186,7 +186,6 @@ namespace common.forms {
         }
 
 		protected override bool DoSelect() {
-			if (!base.DoSelect()) return false;
 			if (myResultFileName == null) {
 				system.ShowErrorMessage(language.GetString("invalidData"));
 				return false;
@@ -198,7 +197,7 @@ namespace common.forms {
 				images.Image2Pdf(myResultFileName,outFile);
 				myResultFileName = outFile;
 			}
-			return true;
+			return base.DoSelect();
 		}
 
         /// <summary>
