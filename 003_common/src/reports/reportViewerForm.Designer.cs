@@ -412,7 +412,6 @@ namespace common.reports
                 if (!preview)
                 {
                     myViewer.PrintReport();
-                    DoOnPrinted(this);
                 }
                 else
                 {
