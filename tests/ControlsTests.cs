@@ -142,6 +142,7 @@ namespace tests
         {
             SchoolList list = new SchoolList();
             list.table.Rows.Add("", "1999");
+            list.table.AcceptChanges();
             Show(list).Init();
             DataGridView grid = Ui.Get<DataGridView>(list, "detailGrid");
             Ui.Answer("OK");
@@ -154,6 +155,7 @@ namespace tests
             Ui.Click(list, "deleteLineBtn");
             Ui.Click(list, "deleteLineBtn");
             Assert.Equal(0, grid.RowCount);
+            Assert.Empty(list.table.Select());
             Assert.False(Ui.Get<Button>(list, "deleteLineBtn").Enabled);
             Assert.True(Ui.Get<Button>(list, "addLineBtn").Enabled);
         }

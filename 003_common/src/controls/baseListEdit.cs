@@ -255,9 +255,9 @@ namespace common.controls
             try
             {
                 if (detailGrid.CurrentRow == null)return;
-                // Removes the row from the grid; the result of the following CheckData is not
-                // used.
-                detailGrid.Rows.RemoveAt(detailGrid.CurrentRow.Index);
+                // Removes the row from the bound data; the result of the following CheckData is
+                // not used.
+                gridDataSource.RemoveAt(detailGrid.CurrentRow.Index);
                 CheckData();
                 LockEdit(detailGrid.RowCount == 0);
                 addLineBtn.Enabled = true;
