@@ -48,6 +48,7 @@ namespace common.forms
             this.closeBtn.TabIndex = 101;
             this.closeBtn.Text = "Close";
             this.closeBtn.UseVisualStyleBackColor = true;
+            this.closeBtn.CausesValidation = false;
             this.closeBtn.Click += new System.EventHandler(this.closeBtn_Click);
             // 
             // baseDialogForm
@@ -80,6 +81,21 @@ namespace common.forms
         protected virtual bool BeforeAcceptProcess()
         {
             return true;
+        }
+
+        /// <summary>
+        /// A Close click closes without validating the controls (Mono validates them in Close), and
+        /// a validation that cancelled the closing does not keep it open.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return myFormStatus.isCloseClick || base.ValidateChildren();
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (myFormStatus.isCloseClick) e.Cancel = false;
+            base.OnFormClosing(e);
         }
 
         private void okBtn_Click(object sender, EventArgs e)
