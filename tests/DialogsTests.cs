@@ -297,6 +297,9 @@ namespace tests
             string scanMessage = null;
             Ui.When<scanFile>(f =>
             {
+                Ui.Answer("OK");
+                Ui.Click(f, "selectBtn");
+                Assert.True(f.Visible);
                 Ui.Click(f, "getImageBtn");
                 scanMessage = Ui.Message(f);
                 Ui.Click(f, "formatBtn");
@@ -313,6 +316,11 @@ namespace tests
             Ui.When<scanFile>(f =>
             {
                 Ui.Get<cbImageFormat>(f, "imageFormatCb").myValue = fileFormat.PDF;
+                File.WriteAllText(png, "not an image");
+                Ui.Click(f, "selectBtn");
+                Assert.True(f.Visible);
+                Assert.NotEqual("", Ui.Message(f));
+                Png("scan.png");
                 Ui.Click(f, "selectBtn");
             });
             string pdf = images.ScanFile(out selected);
@@ -351,8 +359,13 @@ namespace tests
                 Ui.Check();
                 Assert.Equal(1, printed);
                 Assert.Equal("PDF", report.PrintOptions.PrinterName);
+                Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
+                form.ShowReport(false);
+                Ui.When(f => f.Text == "Print", f => Ui.Click(f, "Cancel"));
+                form.ShowReport(false);
+                Ui.Check();
+                Assert.Equal(2, printed);
                 bar.Items["exportBtn"].PerformClick();
-                Assert.Equal("", Ui.Get<StatusStrip>(form, "myStatusStrip").Items["messageLbl"].Text);
             }
             finally { form.Close(); form.Dispose(); }
         }
@@ -423,7 +436,7 @@ namespace tests
                 };
                 Assert.Equal(new[] { "A", "B" }, pick(new[] { "A", "B" }, true).Cast<string>());
                 Assert.Equal(new[] { "C" }, pick(new[] { "A", "C" }, true).Cast<string>());
-                Assert.Null(pick(new[] { "D" }, false));
+                Assert.Null(pick(new string[0], false));
                 Assert.Equal("/A/ /B/ /C/", edit.myItemString);
             }
             finally { host.Close(); host.Dispose(); }
@@ -439,6 +452,7 @@ namespace tests
         public CodePicker()
         {
             codeListCb.myItemValues = Ui.List("A", "B", "C", "D");
+            codeListCb.minSelectedItems = 1;
         }
     }
 
