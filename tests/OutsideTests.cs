@@ -40,6 +40,8 @@ namespace tests
             try
             {
                 sendMail.SendMail("from@example.com", "to@example.com", subject, "<b>Xin chào</b>", new[] { "cc@example.com" }, null, null);
+                sendMail.mySettings.authPassword = "wrong";
+                Assert.Throws<System.Net.Mail.SmtpException>(() => sendMail.SendMail("from@example.com", "to@example.com", "x", "x"));
             }
             finally { sendMail.mySettings = new sendMail.settings(); }
             string mail = Directory.GetFiles("/tmp/smtp-mail", "*.eml").Select(f => Decode(File.ReadAllText(f))).Single(m => m.Contains(subject));

@@ -20,7 +20,8 @@ PASSWORD = sys.argv[4] if len(sys.argv) > 4 else "mailpass"
 def authenticator(server, session, envelope, mechanism, auth_data):
     ok = (isinstance(auth_data, LoginPassword)
           and auth_data.login.decode() == ACCOUNT and auth_data.password.decode() == PASSWORD)
-    return AuthResult(success=ok)
+    # handled=False: aiosmtpd itself sends 535 for a failed login (handled=True would send nothing)
+    return AuthResult(success=ok, handled=False)
 
 
 class SaveHandler:
