@@ -28,26 +28,19 @@ namespace tests
             Directory.Delete(dir, true);
         }
 
-        static StringCollection List(params string[] items)
-        {
-            StringCollection c = new StringCollection();
-            c.AddRange(items);
-            return c;
-        }
-
         [Fact]
         public void EncryptedConfigurationRoundTripsAndAMissingKeyGivesFalseAndEmpty()
         {
             string file = Path.Combine(dir, "app.xml");
-            Assert.True(configuration.SaveConfiguration(file, "GENERAL", "Company", List("name", "tax"), List("Công ty Cổ phần Ánh Dương", "0101")));
+            Assert.True(configuration.SaveConfiguration(file, "GENERAL", "Company", Ui.List("name", "tax"), Ui.List("Công ty Cổ phần Ánh Dương", "0101")));
             Assert.DoesNotContain("Công ty", File.ReadAllText(file));
             Assert.DoesNotContain("0101", File.ReadAllText(file));
 
-            StringCollection values = List("name", "tax");
+            StringCollection values = Ui.List("name", "tax");
             Assert.True(configuration.GetConfiguration(file, "GENERAL", "Company", values));
             Assert.Equal(new[] { "Công ty Cổ phần Ánh Dương", "0101" }, new[] { values[0], values[1] });
 
-            values = List("name", "missing", "tax");
+            values = Ui.List("name", "missing", "tax");
             Assert.False(configuration.GetConfiguration(file, "GENERAL", "Company", values));
             Assert.Equal(new[] { "Công ty Cổ phần Ánh Dương", "", "0101" }, new[] { values[0], values[1], values[2] });
         }

@@ -214,9 +214,11 @@ namespace tests
             keyed.RemoveAllBeginWith("k");
             Assert.Empty(keyed.Items);
             pictureBoxExt picture = Show(new pictureBoxExt());
-            picture.myImage = new Bitmap(4, 4);
-            Assert.NotNull(picture.myImage);
+            string placeholder = System.IO.Path.GetTempFileName();
+            using (Bitmap bitmap = new Bitmap(4, 4)) bitmap.Save(placeholder, System.Drawing.Imaging.ImageFormat.Png);
+            picture.noImageFilePath = placeholder;
             picture.myImage = null;
+            Assert.NotNull(picture.Image);
             Assert.Null(picture.myImage);
             imageStripItem lamp = new imageStripItem { myImageOn = new Bitmap(2, 2), myImageOff = new Bitmap(3, 3) };
             lamp.isTurnOn = true;

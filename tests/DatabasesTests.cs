@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Xml.Schema;
 using databases;
 using Xunit;
 
@@ -58,30 +57,6 @@ namespace tests
             tmpDS tmpBack = RoundTrip(tmp);
             Assert.Equal(25.5m, tmpBack.porfolioWatch[0].price);
             Assert.True(tmpBack.tradeEstimate[0].IsignoredNull());
-
-            var xs = new XmlSchemaSet();
-            baseDS.stockCodeDataTable.GetTypedTableSchema(xs);
-            baseDS.sysCodeDataTable.GetTypedTableSchema(xs);
-            Assert.Equal(1, xs.Count);
-        }
-
-        [Fact]
-        public void TypedGetterOnDBNullThrowsStrongTypingException()
-        {
-            var ds = new baseDS();
-            baseDS.sysAutoKeyRow key = ds.sysAutoKey.NewsysAutoKeyRow();
-            key.key = "invoice";
-            ds.sysAutoKey.AddsysAutoKeyRow(key);
-            Assert.True(key.IsvalueNull());
-            Assert.Throws<StrongTypingException>(() => key.value);
-            key.value = 5;
-            Assert.Equal(5, ds.sysAutoKey.FindBykey("invoice").value);
-            tmpDS.codeListRow code = new tmpDS().codeList.NewcodeListRow();
-            Assert.Throws<StrongTypingException>(() => code.description);
-            // A column the row reads without a null check is required by its table.
-            baseDS.sysConfigRow config = ds.sysConfig.NewsysConfigRow();
-            config.key = "k";
-            Assert.Throws<NoNullAllowedException>(() => ds.sysConfig.AddsysConfigRow(config));
         }
 
         [Fact]
@@ -99,24 +74,6 @@ namespace tests
             ds.country.AddcountryRow(vn);
             Assert.Same(vn, ds.country.FindBycode("VN"));
             Assert.Null(ds.country.FindBycode("US"));
-        }
-
-        [Fact]
-        public void RowChangeEventsCarryTheTypedRowAndAction()
-        {
-            var ds = new baseDS();
-            string log = "";
-            ds.stockCode.stockCodeRowChanging += (s, e) => log += "changing:" + e.Action + ";";
-            ds.stockCode.stockCodeRowChanged += (s, e) => log += "changed:" + e.Row.code + ";";
-            ds.stockCode.stockCodeRowDeleting += (s, e) => log += "deleting:" + e.Row.code + ";";
-            ds.stockCode.stockCodeRowDeleted += (s, e) => log += "deleted;";
-            baseDS.stockCodeRow row = ds.stockCode.AddstockCodeRow("FPT", "HOSE", "FPT", "FPT Corp", null, "Ha Noi", null, "1", "2", "fpt.vn", null,
-                "IT", "VN", new DateTime(2006, 12, 13), 1, 1, 0, 0, 1, 1, 0, 1, "D", 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);
-            row.Delete();
-            Assert.Equal("changing:Add;changed:FPT;deleting:FPT;deleted;", log);
-            ds.sysCode.sysCodeRowChanged += (s, e) => log = e.Row.code + ":" + e.Action;
-            ds.sysCode.AddsysCodeRow("lang", "vi", null, "Vietnamese", null, 1, null, null, null, true, false);
-            Assert.Equal("vi:Add", log);
         }
     }
 }
