@@ -42,6 +42,11 @@ def signed(x):
     return "%+.2f" % (round(x, 2) + 0.0)  # + 0.0 turns -0.0 into 0.0
 
 
+def board(m, exchange):
+    # code|reference|last|volume of every security on the exchange
+    return rows((s["code"], price(s["reference"]), price(s["last"]), s["volume"]) for s in on(m, exchange))
+
+
 def index(m, name):
     i = m["indexes"][name]
     return name, price(i["value"]), signed(i["value"] - i["reference"])
@@ -87,11 +92,9 @@ SERVICES = {
         "GetList30Stock": lambda m: codes(s for s in on(m, "HOSE") if s["vn30"]),
     }),
     "ssi": ("http://ssi.com.vn/", {
-        "GetDataHoSTC2": lambda m: rows((s["code"], price(s["reference"]), price(s["last"]), s["volume"])
-                                        for s in on(m, "HOSE")),
+        "GetDataHoSTC2": lambda m: board(m, "HOSE"),
         "GetDataHoSTC2_Index": lambda m: rows([index(m, "VNINDEX")]),
-        "GetDataHaSTC2": lambda m: rows((s["code"], price(s["reference"]), price(s["last"]), s["volume"])
-                                        for s in on(m, "HNX")),
+        "GetDataHaSTC2": lambda m: board(m, "HNX"),
         "GetDataHaSTC2_Index": lambda m: rows([index(m, "HNXINDEX")]),
         "GetStockListHo": lambda m: codes(on(m, "HOSE")),
         "GetStockListHa": lambda m: codes(on(m, "HNX")),
