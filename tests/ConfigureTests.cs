@@ -225,6 +225,10 @@ namespace tests
                 proxy.Focus();
                 Ui.Get<baseTextBox>(ws, "wsURI").Focus();
                 Assert.Equal("http://127.0.0.1", proxy.Text);
+                ws.myInfo = new wsConnectionInfo { URI = "http://127.0.0.1/a.asmx", useProxy = true, useDefaultProxy = false, proxyPort = "3128" };
+                proxy.Focus();
+                Ui.Get<baseTextBox>(ws, "wsURI").Focus();
+                Assert.Null(ws.myInfo);
             }
         }
     }

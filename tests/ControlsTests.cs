@@ -65,13 +65,13 @@ namespace tests
             month.toMonth = 9;
             Assert.True(month.GetDateRange());
             Assert.Equal(new DateTime(year, 2, 1), month.frDate);
-            Assert.Equal(new DateTime(year, 3, 1).AddDays(-1), month.toDate);
+            Assert.Equal(new DateTime(year, 3, 1).AddSeconds(-1), month.toDate);
             dateMonthRange2 months = Show(new dateMonthRange2());
             months.year = year;
             months.fromMonth = 3;
             months.toMonth = 5;
             Assert.True(months.GetDateRange());
-            Assert.Equal(new[] { new DateTime(year, 3, 1), new DateTime(year, 5, 31) }, new[] { months.frDate, months.toDate });
+            Assert.Equal(new[] { new DateTime(year, 3, 1), new DateTime(year, 6, 1).AddSeconds(-1) }, new[] { months.frDate, months.toDate });
         }
 
         [Fact]
@@ -92,6 +92,10 @@ namespace tests
                 Assert.False(date.FindForm().ValidateChildren());
                 date.myDateTime = Consts.constNullDate;
                 Assert.True(date.isDateNull());
+                // The box keeps its own culture's day/month order when the thread's differs.
+                language.myCulture = language.GetCulture("en-US");
+                date.Text = "25/12/2024";
+                Assert.Equal(new DateTime(2024, 12, 25), date.myDateTime);
             }
             finally { language.myCulture = old; }
         }
@@ -126,6 +130,10 @@ namespace tests
             status.LoadData();
             status.myValue = CommonTypes.CommonStatus.Locked;
             Assert.Equal(CommonTypes.Type2Text(CommonTypes.CommonStatus.Locked), status.Text);
+            int statuses = status.Items.Count;
+            status.SetLanguage();
+            Assert.Equal(statuses, status.Items.Count);
+            Assert.Equal(CommonTypes.CommonStatus.Locked, status.myValue);
             cbUploadMethod upload = Show(new cbUploadMethod());
             upload.LoadAllData();
             upload.myValue = uploadMethod.SharedFolder;
@@ -186,12 +194,18 @@ namespace tests
         [Fact]
         public void PanelsCollapseAndTheContainerSharesTheWidthByWeight()
         {
-            basePanel panel = Show(new basePanel { myIconLocations = basePanel.IconLocations.TopRight });
-            panel.Size = new Size(200, 100);
+            KeyPanel panel = Show(new KeyPanel { myIconLocations = basePanel.IconLocations.TopRight, mySizingOptions = basePanel.SizingOptions.Top });
+            Assert.Equal(new Size(200, 100), panel.Size);
+            panel.Location = new Point(40, 30);
             panel.isExpanded = false;
             Assert.True(panel.Width < 50);
             panel.isExpanded = true;
-            Assert.Equal(new Size(200, 100), panel.Size);
+            Assert.Equal(new Rectangle(40, 30, 200, 100), panel.Bounds);
+            PictureBox topHandle = Ui.Get<PictureBox>(panel, "topSizing");
+            panel.Press(Keys.ControlKey | Keys.Control);
+            Assert.True(topHandle.Visible);
+            panel.Press(Keys.Q);
+            Assert.True(topHandle.Visible);
             baseContainer container = Show(new baseContainer { Size = new Size(300, 120) });
             Panel left = new Panel(), right = new Panel();
             container.Controls.Add(left);
@@ -242,6 +256,15 @@ namespace tests
             Assert.Equal(1, printed);
             Assert.Equal("PDF", report.PrintOptions.PrinterName);
             Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
+        }
+    }
+
+    public class KeyPanel : basePanel
+    {
+        public void Press(Keys keys)
+        {
+            Message msg = Message.Create(Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            ProcessCmdKey(ref msg, keys);
         }
     }
 

@@ -27,13 +27,13 @@ namespace common
         }
 
         /// <summary>
-        /// Two-digit day and month and four-digit year, joined by sep in the order of the current
-        /// culture's short date pattern, so that DateTime.TryParse reads it back. The mask ("00/00/0000")
-        /// is the text box's; its digit groups are the ones written here.
+        /// Two-digit day and month and four-digit year, joined by sep in the order of the short date
+        /// pattern of culture (by default the current one), so that DateTime.TryParse reads it back
+        /// with that culture. The mask ("00/00/0000") is the text box's; its digit groups are the ones written here.
         /// </summary>
-        public static string ToString(DateTime value, string mask, string sep)
+        public static string ToString(DateTime value, string mask, string sep, CultureInfo culture = null)
         {
-            string pattern = language.myCulture.DateTimeFormat.ShortDatePattern;
+            string pattern = (culture ?? language.myCulture).DateTimeFormat.ShortDatePattern;
             int d = pattern.IndexOf('d'), m = pattern.IndexOf('M'), y = pattern.IndexOf('y');
             string[] parts;
             if (y < m && y < d) parts = new string[] { "yyyy", m < d ? "MM" : "dd", m < d ? "dd" : "MM" };

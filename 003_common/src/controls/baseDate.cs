@@ -26,9 +26,8 @@ namespace common.controls
             {
                 DateTime date = DateTime.Today;
                  
-                // Parsing uses the current thread culture, so the day/month order follows that
-                // culture rather than myCulture.
-                if (!DateTime.TryParse(this.Text, out date)) return Consts.constNullDate;
+                // Parsed with myCulture, the culture the text was written in, whatever the thread's is.
+                if (!DateTime.TryParse(this.Text, myCulture.DateTimeFormat, DateTimeStyles.None, out date)) return Consts.constNullDate;
                 else
                     return date; 
               
@@ -37,7 +36,7 @@ namespace common.controls
             {
                 if (value == Consts.constNullDate) this.Text = "";
                 else
-                    this.Text = dateTimeLibs.ToString(value, this.Mask, "/");
+                    this.Text = dateTimeLibs.ToString(value, this.Mask, "/", myCulture);
             }
         }
 

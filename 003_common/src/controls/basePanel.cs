@@ -83,9 +83,10 @@ namespace common.controls
             closeBtn.Click += new EventHandler(OnCloseHandler);
             showHideBtn.Click += new EventHandler(OnExpandStateChangedHandler);
 
-            // The close button starts hidden; setting it also runs a first layout.
-            haveCloseButton = false;
+            // The close button starts hidden; setting it also runs a first layout, from the
+            // bounds that InitSizing has captured.
             InitSizing();
+            haveCloseButton = false;
             ArrangeControls();
         }
 
@@ -589,6 +590,15 @@ system.ThrowException(err);
             }
         }
 
+        /// <summary>
+        /// A move made outside the layout, while expanded, is kept in saveRec like a resize.
+        /// </summary>
+        protected override void OnLocationChanged(EventArgs e)
+        {
+            base.OnLocationChanged(e);
+            if (!fProcessing && isExpanded) this.saveRec = new Rectangle(this.Location, this.Size);
+        }
+
         protected override void OnVisibleChanged(EventArgs eventargs)
         {
             base.OnVisibleChanged(eventargs);
@@ -606,7 +616,7 @@ system.ThrowException(err);
         {
             if (msg.Msg==WM_SYSKEYDOWN || msg.Msg == WM_KEYDOWN )
             {
-                if ((keyData & Keys.ControlKey) == Keys.ControlKey)
+                if ((keyData & Keys.KeyCode) == Keys.ControlKey)
                 {
                     fShowSizing = !fShowSizing;
                 }

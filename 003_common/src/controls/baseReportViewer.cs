@@ -85,7 +85,7 @@ namespace common.controls
         }
 
         /// <summary>
-        /// The toolbar print path ignores the chosen printer name and layout. It assumes
+        /// The toolbar print path prints on the chosen printer but applies no layout. It assumes
         /// ReportSource is a ReportClass, otherwise the cast throws.
         /// </summary>
         public override void PrintReport()
@@ -93,6 +93,7 @@ namespace common.controls
             if (myPrintDialog.ShowDialog() != DialogResult.OK) return;
 
             ReportClass myReport = (ReportClass)ReportSource;
+            myReport.PrintOptions.PrinterName = myPrintDialog.PrinterSettings.PrinterName;
             myReport.PrintToPrinter((int)myPrintDialog.PrinterSettings.Copies, myPrintDialog.PrinterSettings.Collate, myPrintDialog.PrinterSettings.FromPage, myPrintDialog.PrinterSettings.ToPage);
 
             if (myOnPrinted != null) myOnPrinted(this);

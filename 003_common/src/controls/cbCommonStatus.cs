@@ -11,11 +11,14 @@ namespace common.controls
         }
 
         /// <summary>
-        /// The list starts empty, so the loop never runs and this only clears the items.
+        /// Refills the loaded statuses with their texts in the current language and keeps the
+        /// selected one.
         /// </summary>
         public override void SetLanguage()
         {
             StringCollection list = new StringCollection();
+            foreach (myComboBoxItem item in this.Items) list.Add(item.Value);
+            CommonTypes.CommonStatus selected = myValue;
     
             this.Items.Clear();
 
@@ -31,6 +34,7 @@ namespace common.controls
                              break;
                 }
             }
+            myValue = selected;
         }
 
         public override void LoadData()

@@ -30,8 +30,8 @@ namespace common.controls
             }
 
             // For a stepped list this counts the range, not the items, e.g. 0-59 step 5 gives 60
-            // for 12 items; the setter caps it at 30.
-            this.MaxDropDownItems = end - start + 1;
+            // for 12 items; the setter caps it at 30, and an empty range still gives 1.
+            this.MaxDropDownItems = Math.Max(1, end - start + 1);
         }
 
         int startNumber

@@ -168,8 +168,8 @@ namespace common.controls
         }
         /// <summary>
         /// Fills frDate, toDate and DateRangeDesc from the current selection. Returns false when
-        /// MakeDate rejects the month or year. Fixed periods end one second before the next period
-        /// starts.
+        /// MakeDate rejects the month or year, or a custom range ends before it starts. Every
+        /// period ends one second before the next period starts.
         /// </summary>
         public virtual bool GetDateRange()
         {
@@ -259,10 +259,11 @@ namespace common.controls
                         hasError = true;
                     else if (!dateTimeLibs.MakeDate(1, toMonthCb.myMonth, yearCb.myYear, out _toDate))
                         hasError = true;
+                    else if (toMonthCb.myMonth < frMonthCb.myMonth)
+                        hasError = true;
                     else{
-                        // This steps back a whole day, not one second. Months 3 to 5 end on 31 May
-                        // with no end-of-day time, unlike the fixed periods.
-                        _toDate = _toDate.AddMonths(1).AddDays(-1);
+                        // Like the fixed periods, months 3 to 5 end at 23:59:59 on 31 May.
+                        _toDate = _toDate.AddMonths(1).AddSeconds(-1);
                         if (frMonthCb.myMonth == toMonthCb.myMonth)
                             _DateRangeDesc = " THÁNG " + frMonthCb.myMonth.ToString() + "/" + _frDate.Year.ToString() ;
                         else

@@ -133,8 +133,10 @@ namespace common.controls {
             get {
                 return myObj.Image;
             }
+            // The system flat style draws no image, so a label with an image uses the standard one.
             set {
                 myObj.Image = value;
+                myObj.FlatStyle = (value == null ? FlatStyle.System : FlatStyle.Standard);
             }
         }
     }

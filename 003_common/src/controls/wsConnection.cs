@@ -156,7 +156,7 @@ namespace common.controls {
 
 		private void proxyAddressEd_Validated(object sender, EventArgs e) {
 			proxyAddressEd.Text = proxyAddressEd.Text.Trim();
-			if(!proxyAddressEd.Text.StartsWith("http://") && !proxyAddressEd.Text.StartsWith("https://")) {
+			if(proxyAddressEd.Text != "" && !proxyAddressEd.Text.StartsWith("http://") && !proxyAddressEd.Text.StartsWith("https://")) {
 				proxyAddressEd.Text = "http://" + proxyAddressEd.Text;
 			}
 		}
