@@ -43,6 +43,13 @@ namespace tests
             values = Ui.List("name", "missing", "tax");
             Assert.False(configuration.GetConfiguration(file, "GENERAL", "Company", values));
             Assert.Equal(new[] { "Công ty Cổ phần Ánh Dương", "", "0101" }, new[] { values[0], values[1], values[2] });
+
+            // A deeper setting under the same name, then an update of the first one.
+            Assert.True(configuration.SaveConfiguration(new[] { "GENERAL", "Company", "Bank" }, Ui.List("account"), Ui.List("123"), file, true));
+            Assert.True(configuration.SaveConfiguration(file, "GENERAL", "Company", Ui.List("tax"), Ui.List("0202")));
+            values = Ui.List("tax");
+            Assert.True(configuration.GetConfiguration(file, "GENERAL", "Company", values));
+            Assert.Equal("0202", values[0]);
         }
 
         [Fact]

@@ -300,8 +300,7 @@ namespace common
             sV.Add(info.proxyAddress);
             sV.Add(info.proxyPort);
 
-            SaveConfiguration(Settings.sysConfigFile, "WSCONNECTION", type, sF, sV);
-            return true;
+            return SaveConfiguration(Settings.sysConfigFile, "WSCONNECTION", type, sF, sV);
         }
 
         public static bool SaveWebServiceInfo(wsConnectionInfo info)

@@ -160,8 +160,8 @@ namespace common
             foreach (XmlNode xmlNode in xmlNodeList)
             {
                 // Only the first attribute is compared and set, as GetXML reads it. Every element
-                // on the path holding that key is updated.
-                if (xmlNode.Attributes[0].Name == key)
+                // on the path holding that key is updated; elements without attributes are skipped.
+                if (xmlNode.Attributes.Count > 0 && xmlNode.Attributes[0].Name == key)
                     xmlNode.Attributes[0].Value = newValue;
             }
 
@@ -246,8 +246,9 @@ namespace common
         //-------------------------------------------------------
         public static Font GetFontFromXML(string xmlFile, string[] nodeNames, bool useEncryption)
         {
-            // Opens the file, creating it if missing.
+            // Opens the file, creating it if missing; null if it can be neither read nor created.
             XmlDocument doc = xmlLibs.OpenXML(xmlFile);
+            if (doc == null) return null;
 
             FontStyle myFontStyle = FontStyle.Regular;
 
