@@ -41,7 +41,11 @@ namespace tests
             {
                 sendMail.SendMail("from@example.com", "to@example.com", subject, "<b>Xin chào</b>", new[] { "cc@example.com" }, null, null);
                 sendMail.mySettings.authPassword = "wrong";
-                Assert.Throws<System.Net.Mail.SmtpException>(() => sendMail.SendMail("from@example.com", "to@example.com", "x", "x"));
+                string attached = Path.GetTempFileName();
+                Assert.Throws<System.Net.Mail.SmtpException>(() => sendMail.SendMail("from@example.com", "to@example.com", "x", "x", null, null, new[] { attached }));
+                // The failed send has closed the attached file.
+                using (new FileStream(attached, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+                File.Delete(attached);
             }
             finally { sendMail.mySettings = new sendMail.settings(); }
             string mail = Directory.GetFiles("/tmp/smtp-mail", "*.eml").Select(f => Decode(File.ReadAllText(f))).Single(m => m.Contains(subject));

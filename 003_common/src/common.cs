@@ -107,8 +107,9 @@ namespace common
 			//create/load image object
 			XImage imgJPEG = XImage.FromFile(srcFile);
 
-			//draw image to 0,0
-			gfx.DrawImage(imgJPEG, 0, 0);
+			//draw image to 0,0; the image and the graphics are released before the save
+			try { gfx.DrawImage(imgJPEG, 0, 0); }
+			finally { imgJPEG.Dispose(); gfx.Dispose(); }
 
 			//save pdf document
 			document.Save(destFile);
@@ -186,9 +187,9 @@ namespace common
 
 				// The second argument opens the file for append, so each call adds one line ending
 				// in Consts.constCRLF and existing entries are kept.
-				StreamWriter logWriter = new StreamWriter(logFileName, true);
-				logWriter.Write(text + Consts.constCRLF);
-				logWriter.Close();
+				// using closes the file also when the write fails.
+				using (StreamWriter logWriter = new StreamWriter(logFileName, true))
+					logWriter.Write(text + Consts.constCRLF);
 				
 				fLogProcessing = false;
 			} catch (Exception er) {

@@ -43,49 +43,56 @@ namespace common
             MailAddress msgFrom = new MailAddress(frEmail);
             MailAddress msgTo = new MailAddress(toEmail);
 
-            MailMessage msg = new MailMessage(msgFrom, msgTo);
-            msg.Subject = msgSubject; msg.Body = msgBody;
+            // Disposing the message and its attachments closes the attachment files, whether or not
+            // the send succeeds; Mono's MailMessage.Dispose leaves the attachments open.
+            using (MailMessage msg = new MailMessage(msgFrom, msgTo))
+            using (msg.Attachments)
+            {
+                msg.Subject = msgSubject; msg.Body = msgBody;
 
-            // UTF-8 subject and body carry non-ASCII text such as Vietnamese.
-            msg.SubjectEncoding = System.Text.Encoding.UTF8;
-            msg.BodyEncoding = System.Text.Encoding.UTF8;
-            msg.IsBodyHtml = sendMail.mySettings.asHTML;
+                // The settings' encoding (UTF-8 by default) carries non-ASCII text such as Vietnamese.
+                msg.SubjectEncoding = mySettings.encoding;
+                msg.BodyEncoding = mySettings.encoding;
+                msg.IsBodyHtml = sendMail.mySettings.asHTML;
            
             
-            if (attachedFiles != null)
-            {
-                // Each attachment opens its file here, so a bad path throws before sending.
-                for (int i = 0; i < attachedFiles.Length; i++)
-                  msg.Attachments.Add(new System.Net.Mail.Attachment(attachedFiles[i]));
-            }
-            if (ccList != null)
-            {
-                for (int i = 0; i < ccList.Length; i++)
-                    msg.CC.Add(new MailAddress(ccList[i]));
-            }
-            if (bccList != null)
-            {
-                for (int i = 0; i < bccList.Length; i++)
-                    msg.Bcc.Add(new MailAddress(bccList[i]));
-            }
+                if (attachedFiles != null)
+                {
+                    // Each attachment opens its file here, so a bad path throws before sending.
+                    for (int i = 0; i < attachedFiles.Length; i++)
+                      msg.Attachments.Add(new System.Net.Mail.Attachment(attachedFiles[i]));
+                }
+                if (ccList != null)
+                {
+                    for (int i = 0; i < ccList.Length; i++)
+                        msg.CC.Add(new MailAddress(ccList[i]));
+                }
+                if (bccList != null)
+                {
+                    for (int i = 0; i < bccList.Length; i++)
+                        msg.Bcc.Add(new MailAddress(bccList[i]));
+                }
 
-            SmtpClient client = new SmtpClient(mySettings.smtpAddress, mySettings.smtpPort);
-            // Explicit credentials are used only when account and password are non-blank. The
-            // domain need only be non-null, so it may be empty.
-            if (mySettings.authDomain != null && mySettings.authAccount != null && mySettings.authAccount.Trim() != "" &&
-                mySettings.authPassword != null && mySettings.authPassword.Trim() != "")
-            {
-                NetworkCredential myCreds = new NetworkCredential(mySettings.authAccount, mySettings.authPassword, mySettings.authDomain);
-                client.UseDefaultCredentials = false;
-                client.Credentials = myCreds;
-            }
-            else
-                client.UseDefaultCredentials = true;
+                using (SmtpClient client = new SmtpClient(mySettings.smtpAddress, mySettings.smtpPort))
+                {
+                    // Explicit credentials are used only when account and password are non-blank. The
+                    // domain need only be non-null, so it may be empty.
+                    if (mySettings.authDomain != null && mySettings.authAccount != null && mySettings.authAccount.Trim() != "" &&
+                        mySettings.authPassword != null && mySettings.authPassword.Trim() != "")
+                    {
+                        NetworkCredential myCreds = new NetworkCredential(mySettings.authAccount, mySettings.authPassword, mySettings.authDomain);
+                        client.UseDefaultCredentials = false;
+                        client.Credentials = myCreds;
+                    }
+                    else
+                        client.UseDefaultCredentials = true;
 
-            client.EnableSsl = mySettings.smtpSSL;
+                    client.EnableSsl = mySettings.smtpSSL;
             
-            // Sends synchronously and throws on any SMTP failure.
-            client.Send(msg);
+                    // Sends synchronously and throws on any SMTP failure.
+                    client.Send(msg);
+                }
+            }
         }
      }
     #endregion
