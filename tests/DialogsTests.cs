@@ -335,7 +335,7 @@ namespace tests
             Settings.sysUserConfigFile = Path.Combine(dir, "user.xml");
             configuration.OpenUserConfig();
             SalesReport report = new SalesReport();
-            common.reports.reportViewerForm form = new common.reports.reportViewerForm();
+            common.reports.reportViewerForm form = new common.reports.reportViewerForm(), other = new common.reports.reportViewerForm();
             int printed = 0;
             form.myOnPrinted += sender => printed++;
             try
@@ -359,15 +359,26 @@ namespace tests
                 Ui.Check();
                 Assert.Equal(1, printed);
                 Assert.Equal("PDF", report.PrintOptions.PrinterName);
+                report.PrintOptions.PrinterName = "Office";
                 Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
                 form.ShowReport(false);
                 Ui.When(f => f.Text == "Print", f => Ui.Click(f, "Cancel"));
                 form.ShowReport(false);
                 Ui.Check();
                 Assert.Equal(2, printed);
+                Assert.Equal("PDF", report.PrintOptions.PrinterName);
                 bar.Items["exportBtn"].PerformClick();
+
+                // A second report form keeps its own page setup apart from the first one's.
+                other.SetReport(new StockReport());
+                other.ShowReport();
+                Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
+                bar.Items["printBtn"].PerformClick();
+                Ui.Check();
+                Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
+                Assert.ThrowsAny<Exception>(() => new common.reports.reportViewerForm().ShowReport(false));
             }
-            finally { form.Close(); form.Dispose(); }
+            finally { form.Close(); form.Dispose(); other.Close(); other.Dispose(); }
         }
 
         [Fact]
@@ -444,6 +455,10 @@ namespace tests
     }
 
     public class SalesReport : CrystalDecisions.CrystalReports.Engine.ReportClass
+    {
+    }
+
+    public class StockReport : CrystalDecisions.CrystalReports.Engine.ReportClass
     {
     }
 

@@ -355,7 +355,7 @@ namespace common.reports
 
         public static string[] repoHeaders = new string[10];
         private PrintLayout defaultReportLayout = null;
-        private static printOptions myPrintOptions = new printOptions();
+        private printOptions myPrintOptions = new printOptions();
         private System.ComponentModel.IContainer components = null;
 
         #region My code
@@ -423,6 +423,8 @@ namespace common.reports
             }
             catch (Exception er)
             {
+                // A form that is not shown has no status line to read, so the caller gets the error.
+                if (!this.Visible) system.ThrowException(er);
                 ShowError(er);
 								return;
             }
