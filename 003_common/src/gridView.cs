@@ -41,8 +41,8 @@ namespace common
             // E.g. 22 high at scale 0.5 gives 9.
             cellRect.Height = (int)(cellRect.Height * heightScale) - 2;
 
-            graph.FillRectangle(new System.Drawing.SolidBrush(colorBG), cellRect);
-            graph.DrawString(text, font, new System.Drawing.SolidBrush(colorFG), cellRect, textFormat);
+            using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(colorBG)) graph.FillRectangle(brush, cellRect);
+            using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(colorFG)) graph.DrawString(text, font, brush, cellRect, textFormat);
         }
     }
 }

@@ -24,15 +24,17 @@ namespace common
             "Persist Security Info=False"; 
  
             string strCommand;
-            OdbcConnection odbcConn = new OdbcConnection(conCvs.Trim());
-            odbcConn.Open(); 
-            strCommand = "SELECT * FROM [" + filetable + "]";
-            OdbcDataAdapter adt = new OdbcDataAdapter(strCommand, odbcConn);
-            // Rows are appended to the given table; errors propagate and leave the connection
-            // unclosed.
-            adt.Fill(toDataTbl);
+            using (OdbcConnection odbcConn = new OdbcConnection(conCvs.Trim()))
+            {
+                odbcConn.Open(); 
+                strCommand = "SELECT * FROM [" + filetable + "]";
+                OdbcDataAdapter adt = new OdbcDataAdapter(strCommand, odbcConn);
+                // Rows are appended to the given table; errors propagate, and the connection is
+                // closed either way.
+                adt.Fill(toDataTbl);
                
-            odbcConn.Close();
+                odbcConn.Close();
+            }
             return true;
         }
        

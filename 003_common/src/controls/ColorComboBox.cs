@@ -76,7 +76,7 @@ namespace common.controls
                 int nextX = 0;
 
                 // Fill in the drawing area with the regular background color.
-                e.Graphics.FillRectangle(new SolidBrush(e.BackColor), e.Bounds);
+                using (SolidBrush brush = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(brush, e.Bounds);
 
                 // Draw a colour swatch in position 0.
                 DrawColor(e, color, ref nextX);
@@ -92,7 +92,7 @@ namespace common.controls
         {
             // Draw the color swatch.
 	        Rectangle swatch = new Rectangle(e.Bounds.X + 3, e.Bounds.Y + 3, e.Bounds.Height * 2 - 8, e.Bounds.Height - 6);
-            e.Graphics.FillRectangle(new SolidBrush(color), swatch);
+            using (SolidBrush brush = new SolidBrush(color)) e.Graphics.FillRectangle(brush, swatch);
             // Text starts 8 pixels past the swatch width, measured from zero rather than from
             // Bounds.X.
             nextX = (e.Bounds.Height * 2 - 8) + 8;
@@ -101,7 +101,8 @@ namespace common.controls
         private void DrawText(DrawItemEventArgs e, Color color, int nextX)
         {
             // Draw the color name.
-            e.Graphics.DrawString(color.Name, e.Font, new SolidBrush(e.ForeColor), new PointF(nextX, e.Bounds.Y + (e.Bounds.Height - e.Font.Height)/2));
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(color.Name, e.Font, brush, new PointF(nextX, e.Bounds.Y + (e.Bounds.Height - e.Font.Height)/2));
         }
 
         public Color Color

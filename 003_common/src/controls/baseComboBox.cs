@@ -42,7 +42,9 @@ namespace common.controls
 
                 fProcessing = true;
                 base.OnSelectedIndexChanged(e);
-                if (this.SelectedValue == null) lastValue = null;
+                // Without a DataSource SelectedValue is always null, so the item itself is the value.
+                if (this.DataSource == null) lastValue = (this.SelectedItem == null ? null : this.SelectedItem.ToString());
+                else if (this.SelectedValue == null) lastValue = null;
                 else lastValue = this.SelectedValue.ToString();
 
                 // Reset on the normal path as well as in the catch, otherwise every later

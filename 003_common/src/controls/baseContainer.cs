@@ -124,12 +124,13 @@ namespace common.controls
                         {
                             // Children map row by row: pane (row, col) is child row*paneCols +
                             // col-1, so there must be at least rows*cols children, all Panels.
+                            // A missing child counts as hidden, so ArrangeChildren reaches its own stop.
                             Panel ctrl = (Panel)GetChild(row * paneCols + col - 1);
-                            sumOfWidthWeights += ctrl.Visible ? myPaneDimensionSpecs[row, col] : 0;
+                            sumOfWidthWeights += (ctrl != null && ctrl.Visible) ? myPaneDimensionSpecs[row, col] : 0;
                         }
                         for (int col = 1; col < paneCols + 1; col++)
                         {
-                            if ((GetChild(row * paneCols + col - 1) as Panel).Visible)
+                            if ((GetChild(row * paneCols + col - 1) as Panel)?.Visible == true)
                                 _paneDimensions[row, col] =
                                     (sumOfWidthWeights == 0) ? 0 : width * myPaneDimensionSpecs[row, col] / sumOfWidthWeights;
                             else

@@ -39,7 +39,11 @@ namespace common.forms {
 			ShowMessage("");
 			if (emImage.Image == null) return false;
 			if (saveFileDialog.ShowDialog() != DialogResult.OK) return false;
-			emImage.Image.Save(saveFileDialog.FileName);
+			// Written in the format of the chosen extension where an encoder has it, else as it was read.
+			System.Drawing.Imaging.ImageCodecInfo codec = Array.Find(System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders(),
+				c => (c.FilenameExtension.ToLower() + ";").Contains("*" + Path.GetExtension(saveFileDialog.FileName).ToLower() + ";"));
+			if (codec != null) emImage.Image.Save(saveFileDialog.FileName, new System.Drawing.Imaging.ImageFormat(codec.FormatID));
+			else emImage.Image.Save(saveFileDialog.FileName);
 			ShowMessage(
 				string.Format(language.GetString("dataSavedTo"),
 				saveFileDialog.FileName));
@@ -118,7 +122,10 @@ namespace common.forms {
 			try {
 				ShowMessage("");
 				if (openFileDialog.ShowDialog() != DialogResult.OK) return;
-				emImage.Image = images.LoadImage(openFileDialog.FileName);
+				// The image shown before is released once the new one has loaded.
+				System.Drawing.Image newImage = images.LoadImage(openFileDialog.FileName);
+				DisposeImage();
+				emImage.Image = newImage;
 				myResultFileName = openFileDialog.FileName;
 				imageHintLbl.SendToBack();
 			} catch (Exception err) {
@@ -317,7 +324,8 @@ namespace common.forms {
 				WIALib.WiaFlag.SingleImage,
 				WIALib.WiaIntent.ImageTypeColor)
 				as WIALib.CollectionClass;
-				if (imageFiles == null) return;
+				// Nothing chosen in the device dialog keeps the current image and result path.
+				if (imageFiles == null || imageFiles.Count == 0) return;
 				string sourceFilePath = null;
 				ShowCurrorWait();
 				bool isFirst = true;
@@ -365,7 +373,8 @@ namespace common.forms {
 		#region auto event
 		private void clearBtn_Click(object sender, EventArgs e) {
 			try {
-				myImage = null;
+				// Disposed, not only dropped, so a captured image releases its temp file.
+				DisposeImage();
 			}
 			catch (Exception err) {
 				ShowError(err);
