@@ -78,6 +78,8 @@ namespace common
             string[] nodeList = stringLibs.MakeList(node);
 
             XmlDocument xmlDoc = xmlLibs.OpenXML(XMLFile);
+            // A file that can be neither read nor created is not saved.
+            if (xmlDoc == null) return false;
             // Values are paired with keys by index, so aValues needs at least as many items as
             // aFields. All writes go to one in-memory document, which is saved to the file once at
             // the end.

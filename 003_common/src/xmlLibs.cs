@@ -178,6 +178,8 @@ namespace common
         //-------------------------------------------------------
         public static string GetXML(XmlDocument xmlDoc, string xmlPath, string key, bool withEncryption)
         {
+            // No document (OpenXML could not create the file) holds no key.
+            if (xmlDoc == null) return null;
             XmlNodeList xmlNodeList = xmlDoc.SelectNodes(xmlPath);
 
             string value;
@@ -211,6 +213,7 @@ namespace common
         public static StringCollection[] GetXmlAtChildren(XmlDocument xmlDoc, string[] nodeNames, StringCollection keys, bool useEncryption)
         {
             //as: {"/Configuration/GeneralInfo/LocalComputerName/TTCH", "/Configuration/GeneralInfo/LocalComputerName/Health" }
+            if (xmlDoc == null) return new StringCollection[0];
             nodeNames = stringLibs.Concat(new string[] { "Configuration" }, nodeNames);
             // Unlike GetXML, values come from the inner text of child elements named by keys, not
             // from attributes.
@@ -246,9 +249,9 @@ namespace common
         //-------------------------------------------------------
         public static Font GetFontFromXML(string xmlFile, string[] nodeNames, bool useEncryption)
         {
-            // Opens the file, creating it if missing; null if it can be neither read nor created.
+            // Opens the file, creating it if missing. If it can't be created, every key reads
+            // as missing, so null is returned.
             XmlDocument doc = xmlLibs.OpenXML(xmlFile);
-            if (doc == null) return null;
 
             FontStyle myFontStyle = FontStyle.Regular;
 
