@@ -145,6 +145,12 @@ namespace tests
             wsConnectionInfo saved = configuration.GetWebServiceInfo();
             Assert.Equal(new object[] { "http://127.0.0.1/b.asmx", "user", "secret", true, false, "http://127.0.0.1", "3128" },
                 new object[] { saved.URI, saved.account, saved.password, saved.useProxy, saved.useDefaultProxy, saved.proxyAddress, saved.proxyPort });
+
+            // Fields left invalid save nothing.
+            Ui.Get<baseTextBox>(form, "proxyAddressEd").Text = "";
+            Ui.Click(form, "saveBtn");
+            Assert.Equal(language.GetString("invalidData"), Ui.Message(form));
+            Assert.Equal("http://127.0.0.1/b.asmx", configuration.GetWebServiceInfo().URI);
         }
 
         [Fact]

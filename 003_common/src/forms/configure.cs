@@ -572,6 +572,9 @@ namespace common.forms
         }
         private void SaveConfiguration(string fileName)
         {
+            // Invalid web-service fields, flagged on the control, stop the save before the file is
+            // emptied, instead of saving the defaults in their place.
+            if (!wsConnection.DataValid()) system.ThrowException(language.GetString("invalidData"));
             Settings.sysConfigFile = fileName;
             // The file is recreated empty before writing, so connections deleted in this window do
             // not remain in it.
