@@ -43,6 +43,8 @@ namespace common.reports
             {
                 components.Dispose();
             }
+            // Each form has its own page setup dialog, released with it.
+            if (disposing) myPrintOptions.Dispose();
             base.Dispose(disposing);
         }
 
