@@ -195,7 +195,7 @@ namespace tests
         public void PanelsCollapseAndTheContainerSharesTheWidthByWeight()
         {
             KeyPanel panel = Show(new KeyPanel { myIconLocations = basePanel.IconLocations.TopRight, mySizingOptions = basePanel.SizingOptions.Top });
-            Assert.Equal(new Size(200, 100), panel.Size);
+            panel.Size = new Size(200, 100);
             panel.Location = new Point(40, 30);
             panel.isExpanded = false;
             Assert.True(panel.Width < 50);

@@ -354,10 +354,14 @@ namespace tests
                 Ui.Check();
                 Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
                 Assert.Equal(CrystalDecisions.Shared.PaperOrientation.Landscape, report.PrintOptions.PaperOrientation);
+                // A second report form keeps its own page setup apart from the first one's.
+                other.SetReport(new StockReport());
+                other.ShowReport();
                 Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
                 bar.Items["printBtn"].PerformClick();
                 Ui.Check();
                 Assert.Equal(1, printed);
+                Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
                 Assert.Equal("PDF", report.PrintOptions.PrinterName);
                 report.PrintOptions.PrinterName = "Office";
                 Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
@@ -368,14 +372,6 @@ namespace tests
                 Assert.Equal(2, printed);
                 Assert.Equal("PDF", report.PrintOptions.PrinterName);
                 bar.Items["exportBtn"].PerformClick();
-
-                // A second report form keeps its own page setup apart from the first one's.
-                other.SetReport(new StockReport());
-                other.ShowReport();
-                Ui.When(f => f.Text == "Print", f => Ui.Click(f, "OK"));
-                bar.Items["printBtn"].PerformClick();
-                Ui.Check();
-                Assert.Equal(CrystalDecisions.Shared.PaperSize.PaperA5, report.PrintOptions.PaperSize);
                 Assert.ThrowsAny<Exception>(() => new common.reports.reportViewerForm().ShowReport(false));
             }
             finally { form.Close(); form.Dispose(); other.Close(); other.Dispose(); }
