@@ -572,9 +572,10 @@ namespace common.forms
         }
         private void SaveConfiguration(string fileName)
         {
-            // Invalid web-service fields, flagged on the control, stop the save before the file is
-            // emptied, instead of saving the defaults in their place.
-            if (!wsConnection.DataValid()) system.ThrowException(language.GetString("invalidData"));
+            // Invalid web-service fields (null, flagged on the control) stop the save before the
+            // file is emptied, instead of saving the defaults in their place.
+            wsConnectionInfo wsInfo = wsConnection.myInfo;
+            if (wsInfo == null) system.ThrowException(language.GetString("invalidData"));
             Settings.sysConfigFile = fileName;
             // The file is recreated empty before writing, so connections deleted in this window do
             // not remain in it.
@@ -589,7 +590,7 @@ namespace common.forms
                 configuration.SaveDbConectionInfo(info, idx);
                 idx++;
             }
-            configuration.SaveWebServiceInfo(wsConnection.myInfo);
+            configuration.SaveWebServiceInfo(wsInfo);
         }
         #endregion
 
