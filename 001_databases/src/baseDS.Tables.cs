@@ -2177,7 +2177,7 @@ namespace databases {
                 base.Columns.Add(this.columnstatus);
                 this.columnnote = new global::System.Data.DataColumn("note", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnote);
-                // The row has no typed accessor for address2 and phone: string, as in stockCode.
+                // The row has no typed accessor for address2 and phone.
                 this.columnaddress2 = new global::System.Data.DataColumn("address2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnaddress2);
                 this.columnphone = new global::System.Data.DataColumn("phone", typeof(string), null, global::System.Data.MappingType.Element);

@@ -315,7 +315,7 @@ namespace databases {
                 base.Columns.Add(this.columnfeeAmt);
                 this.columnignored = new global::System.Data.DataColumn("ignored", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnignored);
-                // The row has no typed accessor for tradeAction to stockAmt: byte and decimal, as in tradeAlert and transactions.
+                // The row has no typed accessor for tradeAction to stockAmt.
                 this.columntradeAction = new global::System.Data.DataColumn("tradeAction", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntradeAction);
                 this.columnprice = new global::System.Data.DataColumn("price", typeof(decimal), null, global::System.Data.MappingType.Element);
