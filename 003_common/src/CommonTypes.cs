@@ -20,7 +20,7 @@ namespace common {
 
         /// <summary>
         /// Text for each status comes from a language resource key. None, All and any unlisted
-        /// value fall through to "N/A", the same text as Consts.constNotAvailable.
+        /// value fall through to Consts.constNotAvailable ("N/A").
         /// </summary>
         public static string Type2Text(CommonStatus value) {
             switch (value) {
@@ -37,7 +37,7 @@ namespace common {
                 case CommonStatus.Locked:
                     return language.GetString("locked");
             }
-            return "N/A";
+            return Consts.constNotAvailable;
         }
     }
 }
