@@ -68,7 +68,7 @@ namespace common
                 // Creates or overwrites the file with a lone empty Configuration element in UTF-8.
                 XmlTextWriter textWriter = new XmlTextWriter(fileName, System.Text.Encoding.UTF8);
                 textWriter.Formatting = Formatting.Indented;
-                textWriter.WriteStartElement("Configuration");
+                textWriter.WriteStartElement(Consts.constRootXMLElement);
                 textWriter.WriteEndElement();
                 textWriter.Close();
             }
@@ -150,7 +150,7 @@ namespace common
         static private void UpdateXML(XmlDocument xmlDoc, string[] nodeNames, string key, string value)
         {
             // Gives the same relative path GetXML builds, e.g. Configuration/GeneralInfo/Key.
-            string[] list = stringLibs.Concat(new string[] { "Configuration" }, nodeNames);
+            string[] list = stringLibs.Concat(new string[] { Consts.constRootXMLElement }, nodeNames);
             UpdateXML(xmlDoc, MakeXmlPath(list),key,value);
         }
         //-------------------------------------------------------
@@ -172,7 +172,7 @@ namespace common
         {
             // MakeString strips the leading slash, so the path is relative to the document node
             // and still starts at the root element.
-            string[] list = stringLibs.Concat(new string[] { "/Configuration" }, nodeNames);
+            string[] list = stringLibs.Concat(new string[] { "/" + Consts.constRootXMLElement }, nodeNames);
             return GetXML(xmlDoc, MakeXmlPath(list), key, withEncryption);
         }
         //-------------------------------------------------------
@@ -214,7 +214,7 @@ namespace common
         {
             //as: {"/Configuration/GeneralInfo/LocalComputerName/TTCH", "/Configuration/GeneralInfo/LocalComputerName/Health" }
             if (xmlDoc == null) return new StringCollection[0];
-            nodeNames = stringLibs.Concat(new string[] { "Configuration" }, nodeNames);
+            nodeNames = stringLibs.Concat(new string[] { Consts.constRootXMLElement }, nodeNames);
             // Unlike GetXML, values come from the inner text of child elements named by keys, not
             // from attributes.
             XmlNodeList xmlNodeList = xmlDoc.SelectNodes(MakeXmlPath(nodeNames));
