@@ -52,9 +52,7 @@ namespace common
 			try {
 				if (!File.Exists(fileName)) return null;
 
-				Drawing.Image img = new Drawing.Bitmap(fileName);
-				
-				return img;
+				return new Drawing.Bitmap(fileName);
 			} catch (Exception ex) {
 				common.errorHandler.lastException = ex;
 			}
@@ -67,9 +65,7 @@ namespace common
 			try {
 				if (!File.Exists(fileName)) return null;
 
-				Drawing.Icon img = new Drawing.Icon(fileName);
-				
-				return img;
+				return new Drawing.Icon(fileName);
 			} catch (Exception ex) {
 				common.errorHandler.lastException = ex;
 			}
@@ -91,8 +87,7 @@ namespace common
 		public static Drawing.Image Byte2Image(byte[] byteArrayIn)
 		{
 			MemoryStream ms = new MemoryStream(byteArrayIn);
-			Drawing.Image img = Drawing.Image.FromStream(ms);
-			return img;
+			return Drawing.Image.FromStream(ms);
 		}
 		
 		public static void Image2Pdf(string srcFile, string destFile)
