@@ -100,11 +100,11 @@ namespace common
 			XGraphics gfx = XGraphics.FromPdfPage(document.Pages[0]);
 
 			//create/load image object
-			XImage imgJPEG = XImage.FromFile(srcFile);
+			XImage image = XImage.FromFile(srcFile);
 
 			//draw image to 0,0; the image and the graphics are released before the save
-			try { gfx.DrawImage(imgJPEG, 0, 0); }
-			finally { imgJPEG.Dispose(); gfx.Dispose(); }
+			try { gfx.DrawImage(image, 0, 0); }
+			finally { image.Dispose(); gfx.Dispose(); }
 
 			//save pdf document
 			document.Save(destFile);
