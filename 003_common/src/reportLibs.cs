@@ -124,17 +124,17 @@ namespace common
                 {
                     // Inches times printer resolution, truncated toward zero. For example, 0.5 at
                     // 600 dpi gives 300.
-                    margins.leftMargin = (int)((decimal)defaultValue.leftMargin * (decimal)dpiX);
-                    margins.rightMargin = (int)((decimal)defaultValue.rightMargin * (decimal)dpiX);
-                    margins.topMargin = (int)((decimal)defaultValue.topMargin * (decimal)dpiY);
-                    margins.bottomMargin = (int)((decimal)defaultValue.bottomMargin * (decimal)dpiY);
+                    margins.leftMargin = (int)(defaultValue.leftMargin * (decimal)dpiX);
+                    margins.rightMargin = (int)(defaultValue.rightMargin * (decimal)dpiX);
+                    margins.topMargin = (int)(defaultValue.topMargin * (decimal)dpiY);
+                    margins.bottomMargin = (int)(defaultValue.bottomMargin * (decimal)dpiY);
                 }
                 else
                 {
-                    margins.leftMargin = (int)((decimal)value.leftMargin * (decimal)dpiX);
-                    margins.rightMargin = (int)((decimal)value.rightMargin * (decimal)dpiX);
-                    margins.topMargin = (int)((decimal)value.topMargin * (decimal)dpiY);
-                    margins.bottomMargin = (int)((decimal)value.bottomMargin * (decimal)dpiY);
+                    margins.leftMargin = (int)(value.leftMargin * (decimal)dpiX);
+                    margins.rightMargin = (int)(value.rightMargin * (decimal)dpiX);
+                    margins.topMargin = (int)(value.topMargin * (decimal)dpiY);
+                    margins.bottomMargin = (int)(value.bottomMargin * (decimal)dpiY);
                 }
 
                 report.PrintOptions.ApplyPageMargins(margins);
