@@ -352,7 +352,7 @@ namespace common.reports
 
         }
 
-        private common.controls.baseReportViewer.onPrinted n = null;
+        private common.controls.baseReportViewer.onPrinted _myOnPrinted = null;
         #endregion
 
         public static string[] repoHeaders = new string[10];
@@ -378,12 +378,12 @@ namespace common.reports
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                n = (baseReportViewer.onPrinted)Delegate.Combine(n, value);
+                _myOnPrinted = (baseReportViewer.onPrinted)Delegate.Combine(_myOnPrinted, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                n = (baseReportViewer.onPrinted)Delegate.Remove(n, value);
+                _myOnPrinted = (baseReportViewer.onPrinted)Delegate.Remove(_myOnPrinted, value);
             }
         }
 
@@ -472,7 +472,7 @@ namespace common.reports
 
         private void DoOnPrinted(object sender)
         {
-            if (n != null) n(sender);
+            if (_myOnPrinted != null) _myOnPrinted(sender);
         }
 
         #region Event handlers
