@@ -46,7 +46,7 @@ namespace common.forms
 			// 
 			// closeBtn
 			// 
-			this.closeBtn.Image = ((System.Drawing.Image)(common.Properties.Resources.close));
+			this.closeBtn.Image = common.Properties.Resources.close;
 			this.closeBtn.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.closeBtn.Location = new System.Drawing.Point(196, 58);
 			this.closeBtn.Size = new System.Drawing.Size(80, 38);
@@ -56,7 +56,7 @@ namespace common.forms
 			// 
 			// okBtn
 			// 
-			this.okBtn.Image = ((System.Drawing.Image)(common.Properties.Resources.select));
+			this.okBtn.Image = common.Properties.Resources.select;
 			this.okBtn.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.okBtn.Location = new System.Drawing.Point(36, 58);
 			this.okBtn.Size = new System.Drawing.Size(80, 38);
@@ -87,7 +87,7 @@ namespace common.forms
 			// optionBtn
 			// 
 			this.optionBtn.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.optionBtn.Image = ((System.Drawing.Image)(common.Properties.Resources.configure));
+			this.optionBtn.Image = common.Properties.Resources.configure;
 			this.optionBtn.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
 			this.optionBtn.Location = new System.Drawing.Point(116, 58);
 			this.optionBtn.Name = "optionBtn";
@@ -101,7 +101,7 @@ namespace common.forms
 			// copyFindBtn
 			// 
 			this.copyFindBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.copyFindBtn.Image = ((System.Drawing.Image)(common.Properties.Resources.find));
+			this.copyFindBtn.Image = common.Properties.Resources.find;
 			this.copyFindBtn.Location = new System.Drawing.Point(251, 27);
 			this.copyFindBtn.Margin = new System.Windows.Forms.Padding(0);
 			this.copyFindBtn.Name = "copyFindBtn";
