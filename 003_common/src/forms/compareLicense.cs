@@ -48,13 +48,13 @@ namespace common.forms
             // and no completion message is shown.
             if ((file1 != null) && (file2 != null))
             {
-                System.Collections.Specialized.StringCollection l = license.CompareLicence(file1, file2);
-                for (int i = 0; i < l.Count; i++)
+                System.Collections.Specialized.StringCollection differences = license.CompareLicence(file1, file2);
+                for (int i = 0; i < differences.Count; i++)
                 {
-                    resultLb.Items.Add(l[i]);
+                    resultLb.Items.Add(differences[i]);
                 }
                 // An empty difference list is shown as "Ok" so the result is never blank.
-                if (l.Count == 0)
+                if (differences.Count == 0)
                     resultLb.Items.Add("Ok");
                 ShowMessage(language.GetString("completed"));
             }
