@@ -567,8 +567,7 @@ namespace common.forms
                 ConnectionInfoList_Add(info);
                 idx++;
             }
-            wsConnectionInfo winfo = configuration.GetWebServiceInfo();
-            wsConnection.myInfo = winfo;
+            wsConnection.myInfo = configuration.GetWebServiceInfo();
         }
         private void SaveConfiguration(string fileName)
         {
