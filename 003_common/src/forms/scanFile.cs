@@ -172,8 +172,7 @@ namespace common.forms {
 					RemoveTempFile();
 					// The extension follows the scan format, e.g. ImageFormat.Png gives ".Png".
 					var tempFile = GetTempFile("."+format.ToString());
-                    Image img = wiaScannerAdapter.ScanImage(format, tempFile);
-                    emImage.Image = img;
+                    emImage.Image = wiaScannerAdapter.ScanImage(format, tempFile);
 					// Set only after the scan returns, so a failed or cancelled scan does not set
 					// it here.
 					myResultFileName = tempFile;
@@ -387,8 +386,7 @@ namespace common.forms {
                     }
                     catch (COMException comEx)
                     {
-                        String message = "Error scanning image";
-                        throw new WiaOperationException(message, comEx);
+                        throw new WiaOperationException("Error scanning image", comEx);
                     }
                 }
                 finally
