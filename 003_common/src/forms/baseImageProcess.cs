@@ -304,21 +304,21 @@ namespace common.forms {
 		#region Override
 		protected override void GetImage() {
 			WIALib.WiaClass wiacls = null;
-			WIALib.CollectionClass col = null;
+			WIALib.CollectionClass devices = null;
 			WIALib.ItemClass rootItem = null;
 			WIALib.CollectionClass imageFiles = null;
 			WIALib.ItemClass image = null;
 			try {
 				wiacls = new WIALib.WiaClass();
-				col = wiacls.Devices as WIALib.CollectionClass;
+				devices = wiacls.Devices as WIALib.CollectionClass;
 				// With no device the current image and result path stay unchanged.
-				if (col == null || col.Count == 0) {
+				if (devices == null || devices.Count == 0) {
 					system.ShowErrorMessage("No WIA devices found!");
 					return;
 				}
 				// Missing.Value stands for the omitted optional argument of Create.
-				object oo = System.Reflection.Missing.Value;
-				rootItem = (WIALib.ItemClass)wiacls.Create(ref oo);
+				object missing = System.Reflection.Missing.Value;
+				rootItem = (WIALib.ItemClass)wiacls.Create(ref missing);
 				if (rootItem == null) return;
 				imageFiles = rootItem.GetItemsFromUI(
 				WIALib.WiaFlag.SingleImage,
@@ -361,7 +361,7 @@ namespace common.forms {
 				if (image != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(image);
 				if (imageFiles != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(imageFiles);
 				if (rootItem != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(rootItem);
-				if (col != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(col);
+				if (devices != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(devices);
 				if (wiacls != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(wiacls);
 				ShowCurrorDefault();
 			}
