@@ -163,8 +163,8 @@ namespace common.forms {
             this.Name = "baseImageProcess";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Image";
-            this.Load += new System.EventHandler(this.getImage_Load);
-            this.Resize += new System.EventHandler(this.getImage_Resize);
+            this.Load += new System.EventHandler(this.baseImageProcess_Load);
+            this.Resize += new System.EventHandler(this.baseImageProcess_Resize);
             this.Controls.SetChildIndex(this.emImage, 0);
             this.Controls.SetChildIndex(this.TitleLbl, 0);
             this.Controls.SetChildIndex(this.buttonPnl, 0);

@@ -140,7 +140,7 @@ namespace common.forms {
 				ShowError(err);
 			}
 		}
-		private void getImage_Resize(object sender, EventArgs e) {
+		private void baseImageProcess_Resize(object sender, EventArgs e) {
 			try {
 				ResizeForm();
 			}
@@ -152,7 +152,7 @@ namespace common.forms {
 		/// A caller may set myImage before showing the form, so the hint is hidden when an image is
 		/// already there.
 		/// </summary>
-		private void getImage_Load(object sender, EventArgs e) {
+		private void baseImageProcess_Load(object sender, EventArgs e) {
 			if (myImage == null)
 				imageHintLbl.BringToFront();
 			else
