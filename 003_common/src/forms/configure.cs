@@ -500,7 +500,7 @@ namespace common.forms
             if (info == null)
             {
                 info = new dbConnectionInfo();
-                title = "<New>";
+                title = Settings.sysNewDataText;
             }
             else
                 title = database.BuidConnectionString(info);
