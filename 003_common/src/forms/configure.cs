@@ -500,7 +500,7 @@ namespace common.forms
             if (info == null)
             {
                 info = new dbConnectionInfo();
-                title = "<New>";
+                title = Settings.sysNewDataText;
             }
             else
                 title = database.BuidConnectionString(info);
@@ -567,8 +567,7 @@ namespace common.forms
                 ConnectionInfoList_Add(info);
                 idx++;
             }
-            wsConnectionInfo winfo = configuration.GetWebServiceInfo();
-            wsConnection.myInfo = winfo;
+            wsConnection.myInfo = configuration.GetWebServiceInfo();
         }
         private void SaveConfiguration(string fileName)
         {
