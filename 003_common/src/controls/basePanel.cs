@@ -290,53 +290,53 @@ namespace common.controls
 
                   // Move events that arrive inside the interval are dropped, not queued, so a fast
                   // drag is applied in steps.
-                  TimeSpan converter = System.DateTime.Now.Subtract(lastSizingTime);
-                if (converter.TotalMilliseconds < constMouseMoveInterval) return;
+                  TimeSpan elapsed = System.DateTime.Now.Subtract(lastSizingTime);
+                if (elapsed.TotalMilliseconds < constMouseMoveInterval) return;
                    lastSizingTime = DateTime.Now;
-                   PictureBox temp =(PictureBox) sender;
+                   PictureBox handle =(PictureBox) sender;
 
                     // Only one name can match. A handle whose flag was cleared after it was shown
                     // leaves sizedRec unchanged.
-                    if (temp.Name == topLeftSizingBtn.Name && (mySizingOptions & SizingOptions.TopLeft)>0)
+                    if (handle.Name == topLeftSizingBtn.Name && (mySizingOptions & SizingOptions.TopLeft)>0)
                 {
                     sizedRec.Size = new Size(this.Width - e.X, this.Height - e.Y);
                     sizedRec.Location = new Point(this.Location.X + e.X, this.Location.Y + e.Y);
                 }
 
-                if (temp.Name == topRightSizingBtn.Name && (mySizingOptions & SizingOptions.TopRight)>0)
+                if (handle.Name == topRightSizingBtn.Name && (mySizingOptions & SizingOptions.TopRight)>0)
                 {
                     sizedRec.Size = new Size(this.Width + e.X, this.Height - e.Y);
                     sizedRec.Location = new Point(this.Location.X, this.Location.Y + e.Y);
                 }
 
-                if (temp.Name == botLeftSizingBtn.Name && (mySizingOptions & SizingOptions.BottomLeft)>0)
+                if (handle.Name == botLeftSizingBtn.Name && (mySizingOptions & SizingOptions.BottomLeft)>0)
                 {
                     sizedRec.Size = new Size(this.Width - e.X, this.Height + e.Y);
                     sizedRec.Location = new Point(this.Location.X + e.X, this.Location.Y);
                 }
 
-                if (temp.Name == botRightSizingBtn.Name  && (mySizingOptions & SizingOptions.BottomRight)>0)
+                if (handle.Name == botRightSizingBtn.Name  && (mySizingOptions & SizingOptions.BottomRight)>0)
                 {
                     sizedRec.Size = new Size(this.Width + e.X, this.Height + e.Y);
                     sizedRec.Location=this.Location;
                 }
 
-                if (temp.Name == topSizingBtn.Name && (mySizingOptions & SizingOptions.Top)>0)
+                if (handle.Name == topSizingBtn.Name && (mySizingOptions & SizingOptions.Top)>0)
                 {
                     sizedRec.Size = new Size(this.Width,this.Height- e.Y );
                     sizedRec.Location = new Point(this.Location.X , this.Location.Y + e.Y);
                 }
-                if (temp.Name == bottomSizingBtn.Name && (mySizingOptions & SizingOptions.Bottom)>0)
+                if (handle.Name == bottomSizingBtn.Name && (mySizingOptions & SizingOptions.Bottom)>0)
                 {
                     sizedRec.Size = new Size(this.Width, this.Height + e.Y);
                     sizedRec.Location=this.Location;
                 }
-                if (temp.Name == leftSizingBtn.Name && (mySizingOptions & SizingOptions.Left)>0)
+                if (handle.Name == leftSizingBtn.Name && (mySizingOptions & SizingOptions.Left)>0)
                 {
                     sizedRec.Size = new Size(this.Width-e.X,this.Height);
                     sizedRec.Location = new Point(this.Location.X+e.X , this.Location.Y);
                 }
-                if (temp.Name == rightSizingBtn.Name && (mySizingOptions & SizingOptions.Right)>0)
+                if (handle.Name == rightSizingBtn.Name && (mySizingOptions & SizingOptions.Right)>0)
                 {
                     sizedRec.Size = new Size(this.Width+e.X,this.Height);
                     sizedRec.Location=this.Location;
