@@ -25,10 +25,10 @@ namespace common.controls
             {
                 // Enum members are compared by their byte value, so this assumes the underlying
                 // values fit in a byte.
-                string title = ((byte)value).ToString();
+                string valueText = ((byte)value).ToString();
                 for (int i = 0; i < Items.Count; i++)
                 {
-                    if (((myComboBoxItem)this.Items[i]).Value == title)
+                    if (((myComboBoxItem)this.Items[i]).Value == valueText)
                     {
                         this.SelectedIndex = i;
                         break;

@@ -61,13 +61,13 @@ namespace common.controls
             // A value not in the list leaves the selection unchanged.
             set
             {
-                string color = value.ToString();
+                string valueName = value.ToString();
                 myComboBoxItem item;
 
                 for (int i = 0; i < Items.Count; i++)
                 {
                     item = (myComboBoxItem)Items[i];
-                    if (item.Value.ToString() == color)
+                    if (item.Value.ToString() == valueName)
                     {
                         this.SelectedIndex = i;
                         return;

@@ -67,13 +67,13 @@ namespace common.controls
             }
             set
             {
-                string color = value.ToString();
+                string valueName = value.ToString();
                 myComboBoxItem item;
 
                 for (int i = 0; i < Items.Count; i++)
                 {
                     item = (myComboBoxItem)Items[i];
-                    if (item.Value.ToString() == color)
+                    if (item.Value.ToString() == valueName)
                     {
                         this.SelectedIndex = i;
                         return;
