@@ -31,14 +31,11 @@ namespace common.controls
         {
             get
             {
-                int index = 0;
-               
                 if (this.SelectedIndex >= 0)
                 {
                     foreach (PaperSizeEnum value in Enum.GetValues(typeof(PaperSizeEnum)))
                     {
                         if (value.ToString() == ((myComboBoxItem)this.Items[this.SelectedIndex]).Value) return value;
-                        index++;
                     }
                 }
                 return PaperSizeEnum.PaperDefault;
@@ -49,9 +46,9 @@ namespace common.controls
             {
                 if (this.Items.Count <= 0) return;
                 int index = 0;
-                foreach (PaperSizeEnum value1 in Enum.GetValues(typeof(PaperSizeEnum)))
+                foreach (PaperSizeEnum paperSize in Enum.GetValues(typeof(PaperSizeEnum)))
                 {
-                    if (value1 == value)
+                    if (paperSize == value)
                     {
                         this.SelectedIndex = index;
                         break;
