@@ -121,8 +121,7 @@ namespace common.controls {
         public virtual string myItemString {
             // Built only from the checked values.
             get {
-                string s = MultiValueString.List2String(myCheckedValues, Settings.sysListSeparator, Settings.sysListSeparatorPrefix, Settings.sysListSeparatorPostfix);
-                return s;
+                return MultiValueString.List2String(myCheckedValues, Settings.sysListSeparator, Settings.sysListSeparatorPrefix, Settings.sysListSeparatorPostfix);
             }
             // Skipped when equal to the current string apart from outer whitespace. Parts are
             // split on the separator and every prefix/postfix character is removed, including any

@@ -74,8 +74,7 @@ namespace common.controls {
         // the value: <key><sep><key><sep>...<key>
         public virtual string myItemString {
             get {
-                string s = MultiValueString.List2String(myItemValues, Settings.sysListSeparator, Settings.sysListSeparatorPrefix, Settings.sysListSeparatorPostfix);
-                return s;
+                return MultiValueString.List2String(myItemValues, Settings.sysListSeparator, Settings.sysListSeparatorPrefix, Settings.sysListSeparatorPostfix);
             }
             // Replaces all items with the parsed values. Prefix and postfix characters are removed
             // everywhere in each part.
