@@ -13,7 +13,7 @@ namespace common.controls {
     /// </summary>
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip | ToolStripItemDesignerAvailability.StatusStrip)]
     public class imageStripItem : ToolStripControlHost {
-        private PictureBox myObj;
+        private PictureBox _myControl;
         private Image _myImageOn = null;
         private Image _myImageOff = null;
 
@@ -21,13 +21,13 @@ namespace common.controls {
         /// The item starts at the size of a window caption button.
         /// </summary>
         public imageStripItem() : base(new PictureBox()) {
-            myObj = Control as PictureBox;
+            _myControl = Control as PictureBox;
             this.Size = SystemInformation.CaptionButtonSize;
         }
 
         public PictureBox myControl {
             get {
-                return myObj;
+                return _myControl;
             }
         }
 
@@ -36,11 +36,11 @@ namespace common.controls {
         /// </summary>
         public Image myImage {
             get {
-                return myObj.Image;
+                return _myControl.Image;
             }
             set {
-                myObj.Image = value;
-                myObj.SizeMode = PictureBoxSizeMode.CenterImage;
+                _myControl.Image = value;
+                _myControl.SizeMode = PictureBoxSizeMode.CenterImage;
             }
         }
 
@@ -87,26 +87,26 @@ namespace common.controls {
     /// </summary>
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip | ToolStripItemDesignerAvailability.StatusStrip)]
     public class buttonStripItem : ToolStripControlHost {
-        private Button myObj;
+        private Button _myControl;
 
         public buttonStripItem() : base(new Button()) {
-            myObj = Control as Button;
+            _myControl = Control as Button;
         }
 
         public Button myControl {
             get {
-                return myObj;
+                return _myControl;
             }
         }
 
         public Image myImage {
             get {
-                return myObj.Image;
+                return _myControl.Image;
             }
             // Setting an image also centres it on the button.
             set {
-                myObj.Image = value;
-                myObj.ImageAlign = ContentAlignment.MiddleCenter;
+                _myControl.Image = value;
+                _myControl.ImageAlign = ContentAlignment.MiddleCenter;
             }
         }
     }
@@ -116,27 +116,27 @@ namespace common.controls {
     /// </summary>
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip | ToolStripItemDesignerAvailability.StatusStrip)]
     public class labelStripItem : ToolStripControlHost {
-        private Label myObj;
+        private Label _myControl;
 
         public labelStripItem() : base(new Label()) {
-            myObj = Control as Label;
-            myObj.FlatStyle = FlatStyle.System;
+            _myControl = Control as Label;
+            _myControl.FlatStyle = FlatStyle.System;
         }
 
         public Label myControl {
             get {
-                return myObj;
+                return _myControl;
             }
         }
 
         public Image myImage {
             get {
-                return myObj.Image;
+                return _myControl.Image;
             }
             // The system flat style draws no image, so a label with an image uses the standard one.
             set {
-                myObj.Image = value;
-                myObj.FlatStyle = (value == null ? FlatStyle.System : FlatStyle.Standard);
+                _myControl.Image = value;
+                _myControl.FlatStyle = (value == null ? FlatStyle.System : FlatStyle.Standard);
             }
         }
     }
