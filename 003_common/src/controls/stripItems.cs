@@ -178,13 +178,13 @@ namespace common.controls {
         protected override void OnSubscribeControlEvents(Control c) {
             base.OnSubscribeControlEvents(c);
             MonthCalendar monthCalendarControl = (MonthCalendar)c;
-            MonthCalendarControl.DateChanged += new DateRangeEventHandler(OnDateChanged);
+            monthCalendarControl.DateChanged += new DateRangeEventHandler(OnDateChanged);
         }
 
         protected override void OnUnsubscribeControlEvents(Control c) {
             base.OnUnsubscribeControlEvents(c);
             MonthCalendar monthCalendarControl = (MonthCalendar)c;
-            MonthCalendarControl.DateChanged -= new DateRangeEventHandler(OnDateChanged);
+            monthCalendarControl.DateChanged -= new DateRangeEventHandler(OnDateChanged);
         }
 
         public event DateRangeEventHandler DateChanged;
