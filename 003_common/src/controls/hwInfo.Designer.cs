@@ -16,7 +16,7 @@ namespace common.controls
         private void InitializeComponent()
         {
             this.nicMacLbl = new baseLabel();
-            this.label3 = new baseLabel();
+            this.biosIdLbl = new baseLabel();
             this.hdriveIdLbl = new baseLabel();
             this.mainboardIdLbl = new baseLabel();
             this.cpuIdLbl = new baseLabel();
@@ -37,15 +37,15 @@ namespace common.controls
             this.nicMacLbl.TabIndex = 183;
             this.nicMacLbl.Text = "MAC";
             // 
-            // label3
+            // biosIdLbl
             // 
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3.Location = new System.Drawing.Point(1, 140);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(38, 16);
-            this.label3.TabIndex = 182;
-            this.label3.Text = "Bios ";
+            this.biosIdLbl.AutoSize = true;
+            this.biosIdLbl.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.biosIdLbl.Location = new System.Drawing.Point(1, 140);
+            this.biosIdLbl.Name = "biosIdLbl";
+            this.biosIdLbl.Size = new System.Drawing.Size(38, 16);
+            this.biosIdLbl.TabIndex = 182;
+            this.biosIdLbl.Text = "Bios ";
             // 
             // hdriveIdLbl
             // 
@@ -122,7 +122,7 @@ namespace common.controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.Controls.Add(this.nicMacLbl);
             this.Controls.Add(this.nicMacEd);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.biosIdLbl);
             this.Controls.Add(this.hdriveIdLbl);
             this.Controls.Add(this.mainboardIdLbl);
             this.Controls.Add(this.biosIdEd);

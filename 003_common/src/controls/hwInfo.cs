@@ -10,7 +10,7 @@ namespace common.controls
     {
         protected baseLabel nicMacLbl;
         protected baseMaskedTextBox nicMacEd;
-        protected baseLabel label3;
+        protected baseLabel biosIdLbl;
         protected baseLabel hdriveIdLbl;
         protected baseLabel mainboardIdLbl;
         protected baseMaskedTextBox biosIdEd;
