@@ -5,7 +5,7 @@ namespace common.controls
 {
 	public class dateMonthRange1 : dateMonthRange0
 	{
-		private baseLabel label1;
+		private baseLabel monthLbl;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -18,7 +18,7 @@ namespace common.controls
 
 		private void InitializeComponent()
 		{
-			this.label1 = new baseLabel();
+			this.monthLbl = new baseLabel();
 			this.SuspendLayout();
 			this.frMonthCb.Location = new System.Drawing.Point(172, 19);
 			this.yearCb.Location = new System.Drawing.Point(223, 19);
@@ -32,19 +32,19 @@ namespace common.controls
 			this.toMonthCb.Visible = false;
 			this.toMonthLbl.Location = new System.Drawing.Point(313, -1);
 			this.toMonthLbl.Visible = false;
-			label1.AutoSize = true;
-			label1.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			label1.Location = new System.Drawing.Point(170, -2);
-			label1.Name = "label1";
-			label1.Size = new System.Drawing.Size(47, 16);
-			label1.TabIndex = 62;
-			label1.Text = "Tháng";
+			monthLbl.AutoSize = true;
+			monthLbl.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			monthLbl.Location = new System.Drawing.Point(170, -2);
+			monthLbl.Name = "monthLbl";
+			monthLbl.Size = new System.Drawing.Size(47, 16);
+			monthLbl.TabIndex = 62;
+			monthLbl.Text = "Tháng";
 			AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
-			Controls.Add(this.label1);
+			Controls.Add(this.monthLbl);
 			Name = "dateMonthRange1";
 			Size = new System.Drawing.Size(286, 47);
 			Controls.SetChildIndex(this.frMonthLbl, 0);
-			Controls.SetChildIndex(this.label1, 0);
+			Controls.SetChildIndex(this.monthLbl, 0);
 			Controls.SetChildIndex(this.dateRangeLbl, 0);
 			Controls.SetChildIndex(this.typeCb, 0);
 			Controls.SetChildIndex(this.yearLbl, 0);
