@@ -59,8 +59,8 @@ namespace common.controls {
 				isWindowsAccountChk.Checked = value.isWindowAuthentication;
 			    // Values outside the spin box range (30 to 3600) are skipped so that setting Value
 			    // cannot throw; the box keeps its previous value, e.g. 10 leaves 120.
-			    if((decimal)value.timeoutInSecs >= wsTimeoutEd.Minimum && (decimal)value.timeoutInSecs <= wsTimeoutEd.Maximum)
-					wsTimeoutEd.Value = (decimal)value.timeoutInSecs;
+			    if(value.timeoutInSecs >= wsTimeoutEd.Minimum && value.timeoutInSecs <= wsTimeoutEd.Maximum)
+					wsTimeoutEd.Value = value.timeoutInSecs;
 				useProxyChk.Checked = value.useProxy;
 				defaultProxyChk.Checked = value.useDefaultProxy;
 				proxyAddressEd.Text = value.proxyAddress.Trim();
