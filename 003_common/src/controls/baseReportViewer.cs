@@ -77,7 +77,7 @@ namespace common.controls
 
             reportLibs.SetLayout(myReport, printLayout, defaultPrintLayout);
 
-            myReport.PrintToPrinter((int)myPrintDialog.PrinterSettings.Copies, myPrintDialog.PrinterSettings.Collate, myPrintDialog.PrinterSettings.FromPage, myPrintDialog.PrinterSettings.ToPage);
+            myReport.PrintToPrinter(myPrintDialog.PrinterSettings.Copies, myPrintDialog.PrinterSettings.Collate, myPrintDialog.PrinterSettings.FromPage, myPrintDialog.PrinterSettings.ToPage);
 
             // Raised only after PrintToPrinter returns without throwing.
             if (myOnPrinted != null) myOnPrinted(this);
@@ -94,7 +94,7 @@ namespace common.controls
 
             ReportClass myReport = (ReportClass)ReportSource;
             myReport.PrintOptions.PrinterName = myPrintDialog.PrinterSettings.PrinterName;
-            myReport.PrintToPrinter((int)myPrintDialog.PrinterSettings.Copies, myPrintDialog.PrinterSettings.Collate, myPrintDialog.PrinterSettings.FromPage, myPrintDialog.PrinterSettings.ToPage);
+            myReport.PrintToPrinter(myPrintDialog.PrinterSettings.Copies, myPrintDialog.PrinterSettings.Collate, myPrintDialog.PrinterSettings.FromPage, myPrintDialog.PrinterSettings.ToPage);
 
             if (myOnPrinted != null) myOnPrinted(this);
         }
