@@ -37,13 +37,3 @@ namespace common
         public decimal bottomMargin = 0;
     }
 }
-
-namespace Declaration
-{
-    // reportLibs.cs names this namespace in a using; its types live in common.
-}
-
-namespace Utils
-{
-    // controls/wsConnection.cs names this namespace in a using.
-}

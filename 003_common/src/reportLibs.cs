@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Drawing.Printing;
-using Declaration;
 
 
 namespace common

@@ -2,7 +2,6 @@ namespace common.controls {
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Utils;
 	public class wsConnection : baseUserControl {
 		private baseLabel timeUnitLbl;
 		private baseNumericUpDown wsTimeoutEd;
