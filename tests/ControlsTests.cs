@@ -204,6 +204,7 @@ namespace tests
             PictureBox topHandle = Ui.Get<PictureBox>(panel, "topSizing");
             panel.Press(Keys.ControlKey | Keys.Control);
             Assert.True(topHandle.Visible);
+            Assert.Equal(new Point((200 - 30) / 2, 0), topHandle.Location);
             panel.Press(Keys.Q);
             Assert.True(topHandle.Visible);
             baseContainer container = Show(new baseContainer { Size = new Size(300, 120) });

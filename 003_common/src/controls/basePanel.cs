@@ -84,10 +84,12 @@ namespace common.controls
             showHideBtn.Click += new EventHandler(OnExpandStateChangedHandler);
 
             // The close button starts hidden; setting it also runs a first layout, from the
-            // bounds that InitSizing has captured.
+            // bounds that InitSizing has captured. The handles are placed on that layout, as
+            // OnResize places them after each later size change.
             InitSizing();
             haveCloseButton = false;
             ArrangeControls();
+            SizingLocation();
         }
 
         bool _fShowSizing = false;      
